@@ -1,0 +1,10 @@
+using System;
+
+namespace Autodesk.AnalyticalInformationModel.Attribute
+{
+    public class AimXMLInnerTextElementAttribute : AimXMLElementTypeAttribute
+    {
+        public AimXMLInnerTextElementAttribute() : base("", false)
+        { }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using Autodesk.AnalyticalInformationModel.Model.AimEnumerations;
+using Autodesk.AnalyticalInformationModel.Model;
+using Autodesk.AnalyticalInformationModel.Serializer;
+using Autodesk.AnalyticalInformationModel.Attribute;
+
+namespace Autodesk.AnalyticalInformationModel
+{
+      //This interface provides a mechanism to get more info from the host application
+      public interface AIMNativeInterface
+      {
+            string RequestInfoFromHost(InfoRequestTypeEnum infoType, string Id, string CADObjectId);
+        }//AIMNativeInterface
+}//namespace

@@ -1,0 +1,7 @@
+namespace Autodesk.AnalyticalInformationModel.Model
+{
+    public class PointCollection
+        : AimBaseCollection<Point>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using Autodesk.AnalyticalInformationModel;
+
+namespace Autodesk.AnalyticalInformationModel.Model
+{
+	public abstract class AimBaseSerializer
+	{
+		public abstract bool serializeOut(AnalyticalInformationModel aimModel, string filePath);
+	}
+}
