@@ -1,6 +1,6 @@
 using System;
 using Autodesk.AnalyticalInformationModel.Attribute;
-using Autodesk.AnalyticalInformationModel.Model.AimEnumerations;
+using static Autodesk.AnalyticalInformationModel.Model.AimEnumerations;
 
 namespace Autodesk.AnalyticalInformationModel.Model
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using Autodesk.AnalyticalInformationModel.Attribute;
-using Autodesk.AnalyticalInformationModel.Model.AimEnumerations;
+using static Autodesk.AnalyticalInformationModel.Model.AimEnumerations;
 using Autodesk.AnalyticalInformationModel.Utilities;
 
 namespace Autodesk.AnalyticalInformationModel.Model

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
-using Autodesk.AnalyticalInformationModel.Model.AimEnumerations;
+using static Autodesk.AnalyticalInformationModel.Model.AimEnumerations;
 using Autodesk.AnalyticalInformationModel.Model;
-using Autodesk.AnalyticalInformationModel.Serializer;
 using Autodesk.AnalyticalInformationModel.Attribute;
 
 namespace Autodesk.AnalyticalInformationModel

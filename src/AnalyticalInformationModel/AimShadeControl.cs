@@ -1,5 +1,4 @@
 using System;
-using Autodesk.AnalyticalInformationModel.Factory;
 using Autodesk.AnalyticalInformationModel.Utilities;
 using Autodesk.AnalyticalInformationModel.Attribute;
 

@@ -117,7 +117,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
             {
                 return (int)Enum.Parse(typeof(m_elementTypeEnum), typeName.Trim());
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 string message = e.Message;
                 return -1;

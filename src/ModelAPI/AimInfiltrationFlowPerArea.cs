@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using Autodesk.AnalyticalInformationModel.Attribute;
 using Autodesk.AnalyticalInformationModel.Utilities;
-using Autodesk.AnalyticalInformationModel.Units;
 
 namespace Autodesk.AnalyticalInformationModel.Model
 {

@@ -1,7 +1,6 @@
 using System;
 using Autodesk.AnalyticalInformationModel.Attribute;
 using Autodesk.AnalyticalInformationModel.Utilities;
-using Autodesk.AnalyticalInformationModel.Units;
 
 namespace Autodesk.AnalyticalInformationModel.Model
 {

@@ -1,5 +1,4 @@
 using System;
-using Autodesk.AnalyticalInformationModel.Translation;
 using Autodesk.AnalyticalInformationModel.Utilities;
 using Autodesk.AnalyticalInformationModel.Attribute;
 

@@ -243,6 +243,34 @@ namespace Autodesk.AnalyticalInformationModel.Model
     /// Collapse whitespace
     /// </summary>
 
+    public static string VegetationTypeEnumToString(VegetationTypeEnum enumValue)
+    {
+      switch (enumValue)
+      {
+        case VegetationTypeEnum.Trees:
+          return "Trees";
+        case VegetationTypeEnum.Bushes:
+          return "Bushes";
+        case VegetationTypeEnum.Plants:
+          return "Plants";
+        case VegetationTypeEnum.Grass:
+          return "Grass";
+        case VegetationTypeEnum.Moss:
+          return "Moss";
+        case VegetationTypeEnum.EvergreenTrees:
+          return "EvergreenTrees";
+        case VegetationTypeEnum.EvergreenShrubs:
+          return "EvergreenShrubs";
+        case VegetationTypeEnum.DeciduousTrees:
+          return "DeciduousTrees";
+        case VegetationTypeEnum.DeciduousShrubs:
+          return "DeciduousShrubs";
+
+        default:
+          throw new AimInvalidValueException("Unknown enumeration value for AimEnumerations.VegetationTypeEnum [" + enumValue.ToString() + "]");
+      }
+    }
+
     public static VegetationTypeEnum VegetationTypeEnumFromString(string enumValue)
     {
       string tempEnumValue = WhitespaceUtils.Collapse(enumValue);

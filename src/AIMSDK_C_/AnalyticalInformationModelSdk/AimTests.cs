@@ -2,9 +2,6 @@ using System.Xml.Serialization;
 
 using Autodesk.AnalyticalInformationModel.Model;
 using Autodesk.AnalyticalInformationModel.Warning;
-using OperationReturnTypes = Autodesk.AnalyticalInformationModel.Model.OperationReturn;
-using ConvertResult = Autodesk.AnalyticalInformationModel.AnalyticalInformationModelHelper.Result;
-using AimHelpers = Autodesk.AnalyticalInformationModel.AnalyticalInformationModelHelper;
 using System.Reflection.Metadata.Ecma335;
 
 namespace Autodesk.AnalyticalInformationModel

@@ -3,9 +3,6 @@ using System.Xml.Serialization;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using Autodesk.AnalyticalInformationModel.Model;
-using OperationReturnTypes = Autodesk.AnalyticalInformationModel.Model.OperationReturn;
-using ConvertResult = Autodesk.AnalyticalInformationModel.AnalyticalInformationModelHelper.Result;
-using AimHelpers = Autodesk.AnalyticalInformationModel.AnalyticalInformationModelHelper;
 using System.Linq.Expressions;
 using static Autodesk.AnalyticalInformationModel.Model.AimEnumerations;
 

@@ -6,6 +6,7 @@ namespace Autodesk.AnalyticalInformationModel.Attribute
     {
         private int m_minLen = 0;
         private int m_maxLen = -1;
+        private int m_allowedOccurrences;
 
         public AimXMLComplexElementListAttribute(string attributeName) : base(attributeName)
         {
@@ -30,6 +31,12 @@ namespace Autodesk.AnalyticalInformationModel.Attribute
         public int MaxLen
         { 
             get { return m_maxLen; }
+        }
+
+        public int AllowedOccurrences
+        {
+            get { return m_allowedOccurrences; }
+            set { m_allowedOccurrences = value; }
         }
     }
 }

@@ -55,6 +55,7 @@ namespace Autodesk.AnalyticalInformationModel.Attribute
         public bool IsOptional
         { 
             get { return m_isOptional; }
+            set { m_isOptional = value; }
         }
     }
 }

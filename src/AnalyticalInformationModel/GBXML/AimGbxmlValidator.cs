@@ -5,7 +5,7 @@ using System.Xml.Schema;
 using System.Reflection;
 using Autodesk.AnalyticalInformationModel.Attribute;
 using Autodesk.AnalyticalInformationModel.Model;
-using Autodesk.AnalyticalInformationModel.Model.AimEnumerations;
+using static Autodesk.AnalyticalInformationModel.Model.AimEnumerations;
 using Autodesk.AnalyticalInformationModel.Warning;
 using Autodesk.AnalyticalInformationModel.Utilities;
 
@@ -43,7 +43,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                 {
                 }
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 Console.WriteLine(e.Message);
             }
@@ -153,7 +153,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                     }
                 }
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 AimWarning warning = new AimWarning(AimWarning.WarningLevel.Critical, e.Message, "AimGbxmlValidator.DoSchemaValidation(ElementId:" + aimObject.Id + ")", DateTime.Now);
                 warningList.Add(warning);
@@ -380,7 +380,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                             }
                             createdSpaceBoundary = false;
                         }
-                        catch (Exception e)
+                        catch (System.Exception e)
                         {
                             m_modelValidationWarnings.Add(e.Message + " Space " + spaceDesc);
                         }
@@ -420,7 +420,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                         }
                         totalFloorArea += space.AimArea.ElementValue;
                     }
-                    catch (Exception e)
+                    catch (System.Exception e)
                     {
                         m_modelValidationWarnings.Add(e.Message + " Space " + spaceDesc);
                     }
@@ -483,7 +483,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                                 }
                             }
                         }
-                        catch (Exception e)
+                        catch (System.Exception e)
                         {
                             m_modelValidationWarnings.Add(e.Message + " Space " + spaceDesc);
                         }
@@ -515,7 +515,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                                 }
                             }
                         }
-                        catch (Exception e)
+                        catch (System.Exception e)
                         {
                             m_modelValidationWarnings.Add(e.Message + " Space " + spaceDesc);
                         }
@@ -705,7 +705,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                     }
                 }
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 m_modelValidationWarnings.Add(e.Message + " Model Validation");
                 return false;

@@ -373,7 +373,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
 						}
 					}
 				}
-			} catch (Exception e) {
+			} catch (System.Exception e) {
 				Console.Write("Error happens in disposing");
 				Console.Write(e.Message);
 			}

@@ -12,7 +12,7 @@ namespace Autodesk.AnalyticalInformationModel.Utilities
 				TextReader reader = new StreamReader(filePath);
 				o = serializer.Deserialize(reader) as T;
 				reader.Close();
-			} catch (Exception) {
+			} catch (System.Exception) {
 				return false;
 			}
 			return true;
@@ -25,7 +25,7 @@ namespace Autodesk.AnalyticalInformationModel.Utilities
 				TextReader reader = new StringReader(xml);
 				o = serializer.Deserialize(reader) as T;
 				reader.Close();
-			} catch (Exception) {
+			} catch (System.Exception) {
 				return false;
 			}
 			return true;
@@ -37,7 +37,7 @@ namespace Autodesk.AnalyticalInformationModel.Utilities
 				TextWriter writer = new StreamWriter(filePath);
 				serializer.Serialize(writer, o);
 				writer.Close();
-			} catch (Exception) {
+			} catch (System.Exception) {
 				return false;
 			}
 			return true;

@@ -1,6 +1,6 @@
 using System;
 using Autodesk.AnalyticalInformationModel.Model;
-using Autodesk.AnalyticalInformationModel.Model.AimEnumerations;
+using static Autodesk.AnalyticalInformationModel.Model.AimEnumerations;
 using static Autodesk.AnalyticalInformationModel.Utilities.WhitespaceUtils;
 
 namespace Autodesk.AnalyticalInformationModel.Utilities

@@ -1,4 +1,4 @@
-using Autodesk.AnalyticalInformationModel.Geometry;
+using System;
 
 namespace Autodesk.AnalyticalInformationModel.Model;
 

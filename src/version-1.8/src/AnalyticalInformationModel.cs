@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Xsl;
 using Autodesk.AnalyticalInformationModel.GBXML;
 using Autodesk.AnalyticalInformationModel.Model;
-using Autodesk.AnalyticalInformationModel.Model.AimEnumerations;
+using static Autodesk.AnalyticalInformationModel.Model.AimEnumerations;
 using Autodesk.AnalyticalInformationModel.Warning;
 using System.IO;
 using Autodesk.AnalyticalInformationModel.Attribute;
@@ -425,7 +425,7 @@ namespace Autodesk.AnalyticalInformationModel
                     isSetCADObjectIdSucessful = true;
                 }
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 isSetCADObjectIdSucessful = false;
             }
@@ -517,7 +517,7 @@ namespace Autodesk.AnalyticalInformationModel
                 transform.Load(xslFile);
                 transform.Transform(xmlFile, outFile);
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 AimWarning warning = new AimWarning(AimWarning.WarningLevel.projectError, e.Message, "AimModel.Transform(\"" + xmlFile + "\", \"" + xslFile + "\", \"" + outFile + "\")", System.DateTime.Now);
                 warningList.Add(warning);
@@ -610,7 +610,7 @@ namespace Autodesk.AnalyticalInformationModel
 
                 m_aimCampus.Name = modelName;
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 string sErrMsg = e.Message;
             }

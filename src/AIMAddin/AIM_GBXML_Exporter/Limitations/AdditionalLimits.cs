@@ -256,7 +256,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                 }
 
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 warningList.Add(new AimWarning(AimWarning.WarningLevel.debugError, e.Message, "AimGbxmlValidator.CheckElementCountLimits()", DateTime.Now));
             }

@@ -34,6 +34,7 @@ namespace Autodesk.AnalyticalInformationModel.Warning
       /// </summary>
       public void filterDebugWarning()
       {
+         RemoveAll(warning => warning.Level == WarningLevel.debugError);
       }
 
       /// <summary>

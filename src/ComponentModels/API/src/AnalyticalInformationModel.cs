@@ -1,4 +1,3 @@
-using Autodesk.AnalyticalInformationModel.Base;
 using Autodesk.AnalyticalInformationModel.Exception;
 using Autodesk.AnalyticalInformationModel.Model;
 using Autodesk.AnalyticalInformationModel.Warning;

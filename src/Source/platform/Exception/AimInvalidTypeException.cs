@@ -1,0 +1,7 @@
+namespace Autodesk.AnalyticalInformationModel.Exception
+{
+	public class AimInvalidTypeException : System.Exception {
+		public AimInvalidTypeException(string message) : base(message) {
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace Autodesk.AnalyticalInformationModel.Exception
+{
+	public class AimInvalidValueException : System.Exception {
+		public AimInvalidValueException(string message) : base(message) {
+		}
+	}
+}
