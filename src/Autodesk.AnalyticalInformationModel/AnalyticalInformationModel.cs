@@ -498,7 +498,7 @@ namespace Autodesk.AnalyticalInformationModel
         public int AddPlanarGeometryToBuildingStory(int aimBuildingStoryID)
         {
             AimPlanarGeometry aimPlanarGeometry = new AimPlanarGeometry();
-            AimBuildingStory aimBuildingStorey = GetBuildingStoreyByStoryID(aimBuildingStoryID);
+            AimBuildingStorey aimBuildingStorey = GetBuildingStoreyByStoryID(aimBuildingStoryID);
             aimBuildingStorey.AimPlanarGeometry = aimPlanarGeometry;
             JournalMethodWithReturnParameter("AddPlanarGeometryToBuildingStory", aimPlanarGeometry.Id, aimBuildingStoryID);
             return aimPlanarGeometry.Id;
@@ -561,7 +561,7 @@ namespace Autodesk.AnalyticalInformationModel
         public void AddPlanarGeometryToBuildingStory(int aimPlanarGeometryId, int aimBuildingStoryID)
         {
             AddAPIJournal("AddPlanarGeometryToBuildingStory", aimPlanarGeometryId, aimBuildingStoryID);
-            AimBuildingStory aimBuildingStorey = GetBuildingStoreyByStoryID(aimBuildingStoryID);
+            AimBuildingStorey aimBuildingStorey = GetBuildingStoreyByStoryID(aimBuildingStoryID);
             aimBuildingStorey.AimPlanarGeometry = GetPlanarGeometryById(aimPlanarGeometryId);
         }
 

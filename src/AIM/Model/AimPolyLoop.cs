@@ -107,6 +107,23 @@ namespace Autodesk.AnalyticalInformationModel.Model
         }
 
         /// <summary>
+        /// The loop's plane normal by Newell's method, as long as twice the loop's area.
+        /// </summary>
+        internal double[] NewellVector()
+        {
+            double[] normal = new double[3];
+            for ( int i = 0; i < this.m_AimCartesianPointList.Count; i++ )
+            {
+                AimCartesianPoint p = PointAt(i);
+                AimCartesianPoint q = PointAt(i + 1);
+                normal[0] += (p.Y - q.Y) * (p.Z + q.Z);
+                normal[1] += (p.Z - q.Z) * (p.X + q.X);
+                normal[2] += (p.X - q.X) * (p.Y + q.Y);
+            }
+            return normal;
+        }
+
+        /// <summary>
         /// Fills a rectangular geometry from the loop: azimuth and tilt in degrees from its plane normal, width and
         /// height as its extent in its own plane, and its lowest-left corner.
         /// </summary>
@@ -118,16 +135,8 @@ namespace Autodesk.AnalyticalInformationModel.Model
                 return;
             }
 
-            // the plane normal, by Newell's method
-            double nx = 0, ny = 0, nz = 0;
-            for ( int i = 0; i < count; i++ )
-            {
-                AimCartesianPoint p = PointAt(i);
-                AimCartesianPoint q = PointAt(i + 1);
-                nx += (p.Y - q.Y) * (p.Z + q.Z);
-                ny += (p.Z - q.Z) * (p.X + q.X);
-                nz += (p.X - q.X) * (p.Y + q.Y);
-            }
+            double[] newell = NewellVector();
+            double nx = newell[0], ny = newell[1], nz = newell[2];
             double length = Math.Sqrt(nx * nx + ny * ny + nz * nz);
             if ( length <= 0 )
             {

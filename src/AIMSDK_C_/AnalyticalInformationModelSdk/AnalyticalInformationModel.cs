@@ -22,7 +22,7 @@ namespace Autodesk.AnalyticalInformationModel
         public void SetZoneHVACEquipmentType(ZoneHVACEquipmentTypeEnum equipmentType, int aimEquipmentId)
         {
             AddAPIJournal("SetZoneHVACEquipmentType", equipmentType, aimEquipmentId);
-            ZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(aimEquipmentId);
+            AimZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(aimEquipmentId);
             zoneHVACEquipment.ZoneHVACEquipmentType = equipmentType;
         }
 
@@ -34,7 +34,7 @@ namespace Autodesk.AnalyticalInformationModel
         public ZoneHVACEquipmentTypeEnum GetZoneHVACEquipmentType(int aimEquipmentId)
         {
             AddAPIComments("GetZoneHVACEquipmentType", "ZoneHVACEquipment[id:" + aimEquipmentId.ToString() + "]");
-            ZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(aimEquipmentId);
+            AimZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(aimEquipmentId);
 
             return zoneHVACEquipment.ZoneHVACEquipmentType;
         }
@@ -48,7 +48,7 @@ namespace Autodesk.AnalyticalInformationModel
         public void SetZoneHVACEquipmentHeatingCoilType(HeatingCoilTypeEnum heatingCoilType, int aimEquipmentId)
         {
             AddAPIJournal("SetZoneHVACEquipmentHeatingCoilType", heatingCoilType, aimEquipmentId);
-            ZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(aimEquipmentId);
+            AimZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(aimEquipmentId);
             zoneHVACEquipment.HeatingCoilType = heatingCoilType;
         }
 
@@ -60,7 +60,7 @@ namespace Autodesk.AnalyticalInformationModel
         public HeatingCoilTypeEnum GetZoneHVACEquipmentHeatingCoilType(int aimEquipmentId)
         {
             AddAPIComments("GetZoneHVACEquipmentHeatingCoilType", "ZoneHVACEquipment[id:" + aimEquipmentId.ToString() + "]");
-            ZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(aimEquipmentId);
+            AimZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(aimEquipmentId);
 
             return zoneHVACEquipment.HeatingCoilType;
         }
@@ -74,7 +74,7 @@ namespace Autodesk.AnalyticalInformationModel
         public void SetZoneHVACEquipmentCoolingCoilType(CoolingCoilTypeEnum coolingCoilType, int aimEquipmentId)
         {
             AddAPIJournal("SetZoneHVACEquipmentCoolingCoilType", coolingCoilType, aimEquipmentId);
-            ZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(aimEquipmentId);
+            AimZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(aimEquipmentId);
             zoneHVACEquipment.CoolingCoilType = coolingCoilType;
         }
 
@@ -86,7 +86,7 @@ namespace Autodesk.AnalyticalInformationModel
         public CoolingCoilTypeEnum GetZoneHVACEquipmentCoolingCoilType(int aimEquipmentId)
         {
             AddAPIComments("GetZoneHVACEquipmentCoolingCoilType", "ZoneHVACEquipment[id:" + aimEquipmentId.ToString() + "]");
-            ZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(aimEquipmentId);
+            AimZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(aimEquipmentId);
 
             return zoneHVACEquipment.CoolingCoilType;
         }
@@ -100,7 +100,7 @@ namespace Autodesk.AnalyticalInformationModel
         public void SetZoneHVACEquipmentDrawVentilation(bool drawType, int aimEquipmentId)
         {
             AddAPIJournal("SetZoneHVACEquipmentDrawVentilation", drawType, aimEquipmentId);
-            ZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(aimEquipmentId);
+            AimZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(aimEquipmentId);
             zoneHVACEquipment.DrawVentilation = drawType;
         }
 
@@ -112,7 +112,7 @@ namespace Autodesk.AnalyticalInformationModel
         public bool GetZoneHVACEquipmentDrawVentilation(int aimEquipmentId)
         {
             AddAPIComments("GetZoneHVACEquipmentDrawVentilation", "ZoneHVACEquipment[id:" + aimEquipmentId.ToString() + "]");
-            ZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(aimEquipmentId);
+            AimZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(aimEquipmentId);
 
             return (bool)zoneHVACEquipment.DrawVentilation;
         }
@@ -130,7 +130,7 @@ namespace Autodesk.AnalyticalInformationModel
             AimZoneHVACEquipmentId zoneHVACEquipmentIdObj = new AimZoneHVACEquipmentId();
             zoneHVACEquipmentIdObj.ZoneHVACEquipmentIdRef = zoneHVACEquipmentId.ToString();
             // Add ZoneHVACEquipmentIdObj to zone
-            Zone zone = GetZoneByID(aimZoneId);
+            AimZone zone = GetZoneByID(aimZoneId);
             zone.ZoneHVACEquipmentId.Add(zoneHVACEquipmentIdObj);
         }
 
@@ -147,7 +147,7 @@ namespace Autodesk.AnalyticalInformationModel
             AimAirSystemId airSystemIdObj = new AimAirSystemId();
             airSystemIdObj.AirSystemIdRef = airSystemId.ToString();
             // Add AirSystemIdObj to equipment
-            ZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(aimZoneEquipmentId);
+            AimZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(aimZoneEquipmentId);
             zoneHVACEquipment.AirSystemId.Add(airSystemIdObj);
         }
 
@@ -166,7 +166,7 @@ namespace Autodesk.AnalyticalInformationModel
             hydronicLoopIdObj.LoopType = loopType;
             hydronicLoopIdObj.HydronicLoopIdRef = hydronicLoopId.ToString();
             // Add WaterLoopIdObj to equipment
-            ZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(aimZoneEquipmentId);
+            AimZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(aimZoneEquipmentId);
             zoneHVACEquipment.WaterLoopIds.Add(hydronicLoopIdObj);
         }
 
@@ -188,7 +188,7 @@ namespace Autodesk.AnalyticalInformationModel
             analysisParameterObj.Value = value.ToString();
             analysisParameterObj.Type = "xs:boolean";
             // Add AnalysisParameterObj to zoneEquipment
-            ZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(zoneHVACEquipmentId);
+            AimZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(zoneHVACEquipmentId);
             zoneHVACEquipment.AnalysisParameters.Add(analysisParameterObj);
         }
 
@@ -210,7 +210,7 @@ namespace Autodesk.AnalyticalInformationModel
             analysisParameterObj.Value = value.ToString();
             analysisParameterObj.Type = "xs:integer";
             // Add AnalysisParameterObj to zoneEquipment
-            ZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(zoneHVACEquipmentId);
+            AimZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(zoneHVACEquipmentId);
             zoneHVACEquipment.AnalysisParameters.Add(analysisParameterObj);
         }
 
@@ -232,7 +232,7 @@ namespace Autodesk.AnalyticalInformationModel
             analysisParameterObj.Value = value;
             analysisParameterObj.Type = "xs:string";
             // Add AnalysisParameterObj to zoneEquipment
-            ZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(zoneHVACEquipmentId);
+            AimZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(zoneHVACEquipmentId);
             zoneHVACEquipment.AnalysisParameters.Add(analysisParameterObj);
         }
 
@@ -256,7 +256,7 @@ namespace Autodesk.AnalyticalInformationModel
             analysisParameterObj.Type = "xs:decimal";
             analysisParameterObj.Unit = unit;
             // Add AnalysisParameterObj to zoneEquipment
-            ZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(zoneHVACEquipmentId);
+            AimZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(zoneHVACEquipmentId);
             zoneHVACEquipment.AnalysisParameters.Add(analysisParameterObj);
         }
 

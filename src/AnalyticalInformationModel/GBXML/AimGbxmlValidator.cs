@@ -155,7 +155,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
             }
             catch (System.Exception e)
             {
-                AimWarning warning = new AimWarning(AimWarning.WarningLevel.Critical, e.Message, "AimGbxmlValidator.DoSchemaValidation(ElementId:" + aimObject.Id + ")", DateTime.Now);
+                AimWarning warning = new AimWarning(AimWarning.WarningLevel.projectError, e.Message, "AimGbxmlValidator.DoSchemaValidation(ElementId:" + aimObject.Id + ")", DateTime.Now);
                 warningList.Add(warning);
             }
             finally

@@ -126,7 +126,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
             {
                 if (aMax < currSpaceCount)
                 {
-                    warningList.Add(new AimWarning(AimWarning.WarningLevel.error, "#1010|Model contains %1 spaces, which exceeds the maximum allowable limit of %2.|" + currSpaceCount.ToString() + "|" + aMax.ToString(), "AimGbxmlValidator.CheckElementCountLimits(ElementId: " + aimModel.AimCampus.Id + ")", DateTime.Now));
+                    warningList.Add(new AimWarning(AimWarning.WarningLevel.projectError, "#1010|Model contains %1 spaces, which exceeds the maximum allowable limit of %2.|" + currSpaceCount.ToString() + "|" + aMax.ToString(), "AimGbxmlValidator.CheckElementCountLimits(ElementId: " + aimModel.AimCampus.Id + ")", DateTime.Now));
                     result = false;
                 }
             }
@@ -184,7 +184,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                 {
                     if (aMax < countExterior)
                     {
-                        warningList.Add(new AimWarning(AimWarning.WarningLevel.error, "#1011|Model contains %1 exterior surfaces, which exceeds the maximum allowable limit of %2.|" + countExterior.ToString() + "|" + aMax.ToString(), "AimGbxmlValidator.CheckElementCountLimits(ElementId: " + aimModel.AimCampus.Id + ")", DateTime.Now));
+                        warningList.Add(new AimWarning(AimWarning.WarningLevel.projectError, "#1011|Model contains %1 exterior surfaces, which exceeds the maximum allowable limit of %2.|" + countExterior.ToString() + "|" + aMax.ToString(), "AimGbxmlValidator.CheckElementCountLimits(ElementId: " + aimModel.AimCampus.Id + ")", DateTime.Now));
                         result = false;
                     }
                 }
@@ -193,7 +193,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                 {
                     if (aMax < countInterior)
                     {
-                        warningList.Add(new AimWarning(AimWarning.WarningLevel.error, "#1012|Model contains %1 interior surfaces, which exceeds the maximum allowable limit of %2.|" + countInterior.ToString() + "|" + aMax.ToString(), "AimGbxmlValidator.CheckElementCountLimits(ElementId: " + aimModel.AimCampus.Id + ")", DateTime.Now));
+                        warningList.Add(new AimWarning(AimWarning.WarningLevel.projectError, "#1012|Model contains %1 interior surfaces, which exceeds the maximum allowable limit of %2.|" + countInterior.ToString() + "|" + aMax.ToString(), "AimGbxmlValidator.CheckElementCountLimits(ElementId: " + aimModel.AimCampus.Id + ")", DateTime.Now));
                         result = false;
                     }
                 }
@@ -202,7 +202,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                 {
                     if (aMax < countUnderground)
                     {
-                        warningList.Add(new AimWarning(AimWarning.WarningLevel.error, "#1013|Model contains %1 underground surfaces, which exceeds the maximum allowable limit of %2.|" + countUnderground.ToString() + "|" + aMax.ToString(), "AimGbxmlValidator.CheckElementCountLimits(ElementId: " + aimModel.AimCampus.Id + ")", DateTime.Now));
+                        warningList.Add(new AimWarning(AimWarning.WarningLevel.projectError, "#1013|Model contains %1 underground surfaces, which exceeds the maximum allowable limit of %2.|" + countUnderground.ToString() + "|" + aMax.ToString(), "AimGbxmlValidator.CheckElementCountLimits(ElementId: " + aimModel.AimCampus.Id + ")", DateTime.Now));
                         result = false;
                     }
                 }
@@ -211,7 +211,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                 {
                     if (aMax < countShade)
                     {
-                        warningList.Add(new AimWarning(AimWarning.WarningLevel.error, "#1014|Model contains %1 shade surfaces, which exceeds the maximum allowable limit of %2.|" + countShade.ToString() + "|" + aMax.ToString(), "AimGbxmlValidator.CheckElementCountLimits(ElementId: " + aimModel.AimCampus.Id + ")", DateTime.Now));
+                        warningList.Add(new AimWarning(AimWarning.WarningLevel.projectError, "#1014|Model contains %1 shade surfaces, which exceeds the maximum allowable limit of %2.|" + countShade.ToString() + "|" + aMax.ToString(), "AimGbxmlValidator.CheckElementCountLimits(ElementId: " + aimModel.AimCampus.Id + ")", DateTime.Now));
                         result = false;
                     }
                 }
@@ -220,7 +220,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                 {
                     if (aMax < countOpening)
                     {
-                        warningList.Add(new AimWarning(AimWarning.WarningLevel.error, "#1015|Model contains %1 openings, which exceeds the maximum allowable limit of %2.|" + countOpening.ToString() + "|" + aMax.ToString(), "AimGbxmlValidator.CheckElementCountLimits(ElementId: " + aimModel.AimCampus.Id + ")", DateTime.Now));
+                        warningList.Add(new AimWarning(AimWarning.WarningLevel.projectError, "#1015|Model contains %1 openings, which exceeds the maximum allowable limit of %2.|" + countOpening.ToString() + "|" + aMax.ToString(), "AimGbxmlValidator.CheckElementCountLimits(ElementId: " + aimModel.AimCampus.Id + ")", DateTime.Now));
                         result = false;
                     }
                 }
@@ -231,7 +231,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                 {
                     if (!HasMinConditionedSpaces(aimModel, (int)aMin1))
                     {
-                        warningList.Add(new AimWarning(AimWarning.WarningLevel.error, "#1016|Model does not contain the minimum allowable limit of %1 conditioned spaces.|" + aMin1.ToString(), "AimGbxmlValidator.CheckElementCountLimits(ElementId: " + aimModel.AimCampus.Id + ")", DateTime.Now));
+                        warningList.Add(new AimWarning(AimWarning.WarningLevel.projectError, "#1016|Model does not contain the minimum allowable limit of %1 conditioned spaces.|" + aMin1.ToString(), "AimGbxmlValidator.CheckElementCountLimits(ElementId: " + aimModel.AimCampus.Id + ")", DateTime.Now));
                         result = false;
                     }
                 }
@@ -250,7 +250,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
 
                     if (!HasAtleastOneSpaceWithMinAvgHeight(aimModel, minAvgHt))
                     {
-                        warningList.Add(new AimWarning(AimWarning.WarningLevel.error, "#1017|Model contains no spaces, with Volume/Area > %1m.|" + aMin.ToString(), 
+                        warningList.Add(new AimWarning(AimWarning.WarningLevel.projectError, "#1017|Model contains no spaces, with Volume/Area > %1m.|" + aMin.ToString(), 
                             "AimGbxmlValidator.CheckElementCountLimits(ElementId: " + aimModel.AimCampus.Id + ")", DateTime.Now));
                     }
                 }
