@@ -66,17 +66,17 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                 }
                 else if (xmlType is AimXMLInnerTextElementAttribute)
                 {
-                    element.InnerText = Text(value, "yyyy-MM-dd");
+                    SetText(element, Text(value, "yyyy-MM-dd"));
                 }
                 else if (xmlType is AimXMLSimpleElementAttribute)
                 {
-                    AddChild(element, name).InnerText = Text(value, "yyyy-MM-dd");
+                    SetText(AddChild(element, name), Text(value, "yyyy-MM-dd"));
                 }
                 else if (xmlType is AimXMLSimpleElementListAttribute)
                 {
                     foreach (object item in (IEnumerable)value)
                     {
-                        AddChild(element, name).InnerText = Text(item, "yyyy-MM-dd");
+                        SetText(AddChild(element, name), Text(item, "yyyy-MM-dd"));
                     }
                 }
                 else if (xmlType is AimXMLComplexElementAttribute)
@@ -96,6 +96,15 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
         private XmlElement AddChild(XmlElement parent, string name)
         {
             return (XmlElement)parent.AppendChild(m_document.CreateElement(name, m_namespace));
+        }
+
+        // an empty text leaves an empty element, which indenting would otherwise fill with white space
+        private static void SetText(XmlElement element, string text)
+        {
+            if (text.Length > 0)
+            {
+                element.InnerText = text;
+            }
         }
 
         // an optional value is left out while the IsValid flag beside it is false

@@ -102,6 +102,7 @@ public class AimYearSchedule : AimBaseObject
         }
         set
         {
+            m_IsValidEndDate = true;
             m_EndDate = value;
         }
     }
