@@ -64,6 +64,7 @@ static class Program
         model.SetBuildingType(AimBuildingTypeEnum.Office, building);
         int storey = model.AddBuildingStorey(building);
         model.SetBuildingStoreyName("Ground floor", storey);
+        model.SetBuildingStoreyGroundLevel(0, LengthUnitEnum.Meters, storey);
 
         // two rooms of 5 x 6 x 3 m, side by side along x
         int west = model.AddSpace("room-west", building);

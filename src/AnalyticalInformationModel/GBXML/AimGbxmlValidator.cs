@@ -58,9 +58,16 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
             {
                 DoSchemaValidation(aimModel, schemaWarnings);
             }
+            AdditionalLimits limits = new AdditionalLimits(aimModel);
+            limits.Limitations = LimitsUtil.GetLimitations().Limitations;
+            limits.Validate(schemaWarnings);
             if (!verboseMode)
             {
                 schemaWarnings.filterDebugWarning();
+            }
+            foreach (AimWarning warning in schemaWarnings)
+            {
+                m_modelValidationWarnings.Add(warning.Message);
             }
             return m_modelValidationWarnings;
         }
@@ -676,7 +683,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                 }
 
                 //remove unused zones
-                foreach (AimZone zone in aimModel.AimZoneList)
+                foreach (AimZone zone in aimModel.AimZoneList.ToArray())
                 {
                     if (!referencedZoneIds.Contains(zone.Id))
                     {
@@ -697,7 +704,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                         }
                     }
                 }
-                foreach (AimZoneHVACEquipment equipment in aimModel.AimZoneHVACEquipmentList)
+                foreach (AimZoneHVACEquipment equipment in aimModel.AimZoneHVACEquipmentList.ToArray())
                 {
                     if (!referencedHvacEquipmentIds.Contains(equipment.Id))
                     {
