@@ -1,0 +1,153 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using Autodesk.AnalyticalInformationModel.GBXML;
+using Autodesk.AnalyticalInformationModel.Model;
+using Autodesk.AnalyticalInformationModel.Warning;
+using Xunit;
+using static Autodesk.AnalyticalInformationModel.Model.AimEnumerations;
+
+namespace Autodesk.AnalyticalInformationModel.Tests
+{
+    public class OutputTests : IDisposable
+    {
+        private static readonly XNamespace gb = "http://www.gbxml.org/schema";
+        private readonly AnalyticalInformationModel model = new AnalyticalInformationModel();
+        private readonly string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        private int west, east, wall;
+
+        public OutputTests()
+        {
+            Directory.CreateDirectory(dir);
+            model.SetLengthUnit(LengthUnitEnum.Meters);
+            model.SetAreaUnit(AimAreaUnitEnum.SquareMeters);
+            int building = model.AddBuilding();
+            west = model.AddSpace(building);
+            east = model.AddSpace(building);
+            model.SetSpaceName("West", west);
+            model.SetSpaceName("East", east);
+            int material = model.AddMaterial();
+            model.SetMaterialThickness(0.2, LengthUnitEnum.Meters, material);
+            wall = model.AddSurface();
+            model.SetSurfaceType(AimSurfaceTypeEnum.InteriorWall, wall);
+            model.AddAdjacentSpace(west, AimSurfaceTypeEnum.InteriorWall, wall);
+            int loop = model.AddPolyloopToPlanarGeometry(model.AddPlanarGeometryToSurface(wall));
+            model.AddPointToPolyLoop(5, 0, 0, loop);
+            model.AddPointToPolyLoop(5, 6, 0, loop);
+            model.AddPointToPolyLoop(5, 6, 3, loop);
+        }
+
+        public void Dispose()
+        {
+            LimitsUtil.SetLimitationPath(Path.Combine(dir, "none.xml"));
+            Directory.Delete(dir, true);
+        }
+
+        private static string Data(string name)
+        {
+            return Path.Combine(AppContext.BaseDirectory, "Data", name);
+        }
+
+        [Fact]
+        public void SerializeToGbxmlWritesTheModel()
+        {
+            string file = Path.Combine(dir, "model.xml");
+            Assert.True(model.SerializeToGBXML(file));
+
+            XElement root = XDocument.Load(file).Root;
+            Assert.Equal(gb + "gbXML", root.Name);
+            Assert.Equal("Meters", (string)root.Attribute("lengthUnit"));
+            Assert.Equal("SquareMeters", (string)root.Attribute("areaUnit"));
+            XElement space = root.Descendants(gb + "Space").First(s => (string)s.Element(gb + "Name") == "West");
+            Assert.Equal("spac_" + west.ToString("000"), (string)space.Attribute("id"));
+            XElement adjacent = root.Descendants(gb + "Surface").Single().Element(gb + "AdjacentSpaceId");
+            Assert.Equal((string)space.Attribute("id"), (string)adjacent.Attribute("spaceIdRef"));
+            Assert.Equal("InteriorWall", (string)adjacent.Attribute("surfaceType"));
+            XElement thickness = root.Descendants(gb + "Thickness").Single();
+            Assert.Equal("Meters", (string)thickness.Attribute("unit"));
+            Assert.Equal("0.2", thickness.Value);
+            Assert.Equal(3, root.Descendants(gb + "CartesianPoint").First().Elements(gb + "Coordinate").Count());
+            Assert.Null(space.Attribute("zoneIdRef"));
+
+            Assert.False(model.SerializeToGBXML(Path.Combine(dir, "no-such-dir", "model.xml")));
+        }
+
+        [Fact]
+        public void ApplyTransformToTheModelAndToAFile()
+        {
+            string names = Path.Combine(dir, "names.txt");
+            Assert.Empty(model.ApplyTransform(Data("space-names.xsl"), names));
+            Assert.Equal(new[] { "West", "East" }, File.ReadAllLines(names));
+
+            string file = Path.Combine(dir, "model.xml");
+            model.SerializeToGBXML(file);
+            Assert.Empty(model.ApplyTransform(file, Data("space-names.xsl"), names));
+            Assert.Equal(new[] { "West", "East" }, File.ReadAllLines(names));
+
+            AimWarningList warnings = model.ApplyTransform(Data("rooms.xsd"), names);
+            Assert.Equal(AimWarning.WarningLevel.projectError, Assert.Single(warnings).Level);
+        }
+
+        [Fact]
+        public void ValidateModelReportsFaultsAndRepairs()
+        {
+            int used = model.AddZone();
+            model.AddZone();
+            model.AddBuildingStorey(model.GetAllAimBuildingID()[0]);
+            model.SetSpaceZoneIdRef(used, east);
+
+            var warnings = model.ValidateModel();
+
+            Assert.Contains(warnings, w => w.Contains("has zero volume") && w.Contains("Name=East"));
+            Assert.Contains(warnings, w => w.Contains("less than four (4) bounding surfaces"));
+            Assert.Contains(warnings, w => w.StartsWith("Interior surface") && w.EndsWith("must be adjacent to two spaces."));
+            Assert.DoesNotContain(warnings, w => w.Contains("#1010"));
+            Assert.Equal(new[] { used }, model.GetAllAimZoneIDList());
+            Assert.DoesNotContain(warnings, w => w.EndsWith(" Model Validation"));
+            Assert.Contains(warnings, w => w.EndsWith(") must have AimGroundLevel"));
+            Assert.Equal(90, model.GetSurfaceById(wall).AimRectangularGeometry.Tilt);
+        }
+
+        [Fact]
+        public void ExportLimitsComeFromTheLimitsFile()
+        {
+            AdditionalLimits limits = LimitsUtil.GetLimitations();
+            Assert.Equal(4096, limits.GetMax("SpaceCount"));
+            Assert.Equal(1, limits.GetMin("ConditionedSpacesCount"));
+            Assert.Null(limits.GetMax("NoSuchLimit"));
+            Assert.Equal(0.00001, LimitsUtil.GetEpsDistance());
+
+            Assert.True(LimitsUtil.SetLimitationPath(Data("one-space.limits.xml")));
+            Assert.Equal(1, LimitsUtil.GetLimitations().GetMax("SpaceCount"));
+            Assert.Equal(0.001, LimitsUtil.GetEpsDistance());
+            Assert.Contains(model.ValidateModel(), w => w.StartsWith("#1010|Model contains %1 spaces") && w.EndsWith("|2|1"));
+
+            Assert.False(LimitsUtil.SetLimitationPath(Data("rooms.xsd")));
+            Assert.Equal(4096, LimitsUtil.GetLimitations().GetMax("SpaceCount"));
+        }
+
+        [Fact]
+        public void ValidateElementReportsMissingRequiredParts()
+        {
+            AimGbxmlValidator validator = new AimGbxmlValidator();
+            int storey = model.AddBuildingStorey(model.GetAllAimBuildingID()[0]);
+
+            AimWarningList warnings = model.ValidateElement(validator, storey);
+            Assert.Contains(warnings, w => w.Message == "AimBuildingStorey(Id:" + storey + ") must have AimGroundLevel");
+
+            model.SetBuildingStoreyGroundLevel(0, storey);
+            Assert.Empty(model.ValidateElement(validator, model.GetBuildingStoreyByStoryID(storey)));
+            Assert.Null(model.ValidateElement(validator, 999999));
+        }
+
+        [Fact]
+        public void ValidateGbxmlChecksAFileAgainstASchema()
+        {
+            Assert.Empty(model.ValidateGBXML(Data("rooms-valid.xml"), "http://example.org/rooms", Data("rooms.xsd")));
+            var errors = model.ValidateGBXML(Data("rooms-broken.xml"), "http://example.org/rooms", Data("rooms.xsd"));
+            Assert.Equal(2, errors.Count);
+            Assert.Contains(errors, e => e.Contains("'name'"));
+        }
+    }
+}
