@@ -121,10 +121,14 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.True(LimitsUtil.SetLimitationPath(Data("one-space.limits.xml")));
             Assert.Equal(1, LimitsUtil.GetLimitations().GetMax("SpaceCount"));
             Assert.Equal(0.001, LimitsUtil.GetEpsDistance());
+            AimPolyLoop loop = new AimPolyLoop();
+            loop.AimCartesianPointList.AddRange(new[] { new AimCartesianPoint(0, 0, 0), new AimCartesianPoint(1, 0, 0), new AimCartesianPoint(0.0005, 0, 0) });
+            Assert.True(loop.HasDuplicatePoints());
             Assert.Contains(model.ValidateModel(), w => w.StartsWith("#1010|Model contains %1 spaces") && w.EndsWith("|2|1"));
 
             Assert.False(LimitsUtil.SetLimitationPath(Data("rooms.xsd")));
             Assert.Equal(4096, LimitsUtil.GetLimitations().GetMax("SpaceCount"));
+            Assert.False(loop.HasDuplicatePoints());
         }
 
         [Fact]

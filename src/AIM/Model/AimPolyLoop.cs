@@ -1,4 +1,5 @@
 using Autodesk.AnalyticalInformationModel.Attribute;
+using Autodesk.AnalyticalInformationModel.GBXML;
 using System;
 
 namespace Autodesk.AnalyticalInformationModel.Model
@@ -9,7 +10,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
     public class AimPolyLoop
         : AimBaseObject
     {
-        // the distance within which two points are one, as AimUtility_PlaneAngleComputer and the export limit "EpsDistance"
+        // the distance within which two points are one, unless the export limit "EpsDistance" says otherwise
         private const double VERYCLOSE = 1e-05;
 
         #region Class Members
@@ -56,7 +57,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
         private static bool IsClose(AimCartesianPoint p1, AimCartesianPoint p2)
         {
             double dx = p1.X - p2.X, dy = p1.Y - p2.Y, dz = p1.Z - p2.Z;
-            return Math.Sqrt(dx * dx + dy * dy + dz * dz) <= VERYCLOSE;
+            return Math.Sqrt(dx * dx + dy * dy + dz * dz) <= (LimitsUtil.GetEpsDistance() ?? VERYCLOSE);
         }
 
         /// <summary>
