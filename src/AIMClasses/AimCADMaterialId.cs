@@ -1,6 +1,3 @@
-using Autodesk.AnalyticalInformationModel.Attribute;
-using Autodesk.AnalyticalInformationModel.Utilities;
-
 namespace Autodesk.AnalyticalInformationModel.Model
 {
     /// <summary>
@@ -8,10 +5,6 @@ namespace Autodesk.AnalyticalInformationModel.Model
     /// </summary>
     public class AimCADMaterialId : AimBaseObject
     {
-        protected string m_ProgramIdRef;
-
-        protected string m_ElementValue;
-
         /// <summary>
         /// Construct AimCADMaterialId.
         /// </summary>
@@ -35,8 +28,6 @@ namespace Autodesk.AnalyticalInformationModel.Model
         /// </summary>
         protected override void Init()
         {
-            m_ProgramIdRef = null;
-            m_ElementValue = "";
         }
 
         /// <summary>
@@ -45,32 +36,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
         /// <returns>Copy of the current object.</returns>
         public override object Clone()
         {
-
-                return new AimCADMaterialId(CADObjectId) {
-                    m_ProgramIdRef = m_ProgramIdRef,
-                    m_ElementValue = m_ElementValue
-                };
-        }
-
-        [AimXMLIdReference("programIdRef", true)]
-        public string ProgramIdRef
-        {
-            get
-            {
-                return m_ProgramIdRef;
-            }
-            set
-            {
-                value = WhitespaceUtils.Collapse(value);
-                m_ProgramIdRef = value;
-            }
-        }
-
-        [AimXMLInnerTextElement()]
-        public string ElementValue
-        {
-            get { return m_ElementValue; }
-            set { m_ElementValue = value; }
+            return new AimCADMaterialId(CADObjectId);
         }
     }
 }
