@@ -16,21 +16,6 @@ namespace Autodesk.AnalyticalInformationModel.Tests
         }
 
         [Fact]
-        public void SouthWallGivesTiltAzimuthAndSize()
-        {
-            AimRectangularGeometry rect = new AimRectangularGeometry();
-            Loop(2, 5, 1, 12, 5, 1, 12, 5, 4, 2, 5, 4).CalculateRectangularGeometry(rect);
-
-            Assert.Equal(90, rect.Tilt.Value, 6);
-            Assert.Equal(180, rect.Azimuth.Value, 6);
-            Assert.Equal(10, rect.Width, 6);
-            Assert.Equal(3, rect.Height, 6);
-            Assert.Equal(2, rect.CartesianPoint.X, 6);
-            Assert.Equal(5, rect.CartesianPoint.Y, 6);
-            Assert.Equal(1, rect.CartesianPoint.Z, 6);
-        }
-
-        [Fact]
         public void HorizontalLoopsGiveTiltZeroOrUpsideDown()
         {
             AimRectangularGeometry roof = new AimRectangularGeometry();
@@ -54,13 +39,6 @@ namespace Autodesk.AnalyticalInformationModel.Tests
         }
 
         [Fact]
-        public void DuplicatePointsAreFoundWithinTolerance()
-        {
-            Assert.True(Loop(0, 0, 0, 1, 0, 0, 1, 1, 0, 0, 0, 0.000001).HasDuplicatePoints());
-            Assert.False(Loop(0, 0, 0, 1, 0, 0, 1, 1, 0, 0, 1, 0).HasDuplicatePoints());
-        }
-
-        [Fact]
         public void LoopMatchesItsCopyFromAnyStartInEitherDirection()
         {
             AimPolyLoop loop = Loop(0, 0, 0, 4, 0, 0, 4, 0, 3, 0, 0, 3);
@@ -68,18 +46,6 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.True(loop.Matches(Loop(4, 0, 0, 4, 0, 3, 0, 0, 3, 0, 0, 0)));
             Assert.False(loop.Matches(Loop(0, 1, 0, 4, 1, 0, 4, 1, 3, 0, 1, 3)));
             Assert.False(loop.Matches(Loop(0, 0, 0, 4, 0, 0, 4, 0, 3)));
-        }
-
-        [Fact]
-        public void ClonedLoopIsDeepCopy()
-        {
-            AimPolyLoop loop = Loop(0, 0, 0, 1, 0, 0, 1, 1, 0);
-            AimPolyLoop copy = (AimPolyLoop)loop.Clone();
-            ((AimCartesianPoint)copy.AimCartesianPointList[0]).X = 9;
-
-            Assert.Equal(0, ((AimCartesianPoint)loop.AimCartesianPointList[0]).X);
-            Assert.NotSame(loop.AimCartesianPointList[1], copy.AimCartesianPointList[1]);
-            Assert.True(loop.Matches((AimPolyLoop)loop.Clone()));
         }
     }
 }

@@ -52,6 +52,11 @@ namespace Autodesk.AnalyticalInformationModel.Tests
         [Fact]
         public void SerializeToGbxmlWritesTheModel()
         {
+            int bench = model.AddSpace("cad-bench", model.GetAllAimBuildingID()[0]);
+            int zone = model.AddZone();
+            model.SetZoneOAFlowPerPerson(8.5, FlowUnitEnum.LPerSec, zone);
+            model.AddAirSystem();
+            model.AddFullSizeOpeningToSurface(wall, 0.5);
             string file = Path.Combine(dir, "model.xml");
             Assert.True(model.SerializeToGBXML(file));
 
@@ -69,6 +74,14 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.Equal("0.2", thickness.Value);
             Assert.Equal(3, root.Descendants(gb + "CartesianPoint").First().Elements(gb + "Coordinate").Count());
             Assert.Null(space.Attribute("zoneIdRef"));
+            Assert.Null(space.Element(gb + "Description"));
+            XElement flow = root.Descendants(gb + "OAFlowPerPerson").Single();
+            Assert.Equal("LPerSec", (string)flow.Attribute("unit"));
+            Assert.Equal("8.5", flow.Value);
+            Assert.Null(root.Descendants(gb + "Opening").Single().Attribute("windowTypeIdRef"));
+            Assert.DoesNotContain("EmptyValue", File.ReadAllText(file));
+            XElement benchSpace = root.Descendants(gb + "Space").Single(s => (string)s.Attribute("id") == "spac_" + bench.ToString("000"));
+            Assert.Equal("cad-bench", (string)benchSpace.Element(gb + "CADObjectId"));
 
             Assert.False(model.SerializeToGBXML(Path.Combine(dir, "no-such-dir", "model.xml")));
         }
@@ -107,6 +120,43 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.DoesNotContain(warnings, w => w.EndsWith(" Model Validation"));
             Assert.Contains(warnings, w => w.EndsWith(") must have AimGroundLevel"));
             Assert.Equal(90, model.GetSurfaceById(wall).AimRectangularGeometry.Tilt);
+        }
+
+        [Fact]
+        public void ValidateModelMeasuresSpacesFromTheirSurfaces()
+        {
+            // rooms of 2 x 4 x 3 and 3 x 4 x 3 m given only as surfaces; each loop faces away from its first space
+            AnalyticalInformationModel rooms = new AnalyticalInformationModel();
+            int building = rooms.AddBuilding();
+            int west = rooms.AddSpace(building), east = rooms.AddSpace(building);
+            void Face(AimSurfaceTypeEnum type, int[] spaces, params double[] xyz)
+            {
+                int surface = rooms.AddSurface();
+                rooms.SetSurfaceType(type, surface);
+                foreach (int space in spaces)
+                    rooms.AddAdjacentSpace(space, type, surface);
+                int loop = rooms.AddPolyloopToPlanarGeometry(rooms.AddPlanarGeometryToSurface(surface));
+                for (int i = 0; i < xyz.Length; i += 3)
+                    rooms.AddPointToPolyLoop(xyz[i], xyz[i + 1], xyz[i + 2], loop);
+            }
+            foreach ((int space, double a, double b) in new[] { (west, 0.0, 2.0), (east, 2.0, 5.0) })
+            {
+                Face(AimSurfaceTypeEnum.SlabOnGrade, new[] { space }, a, 0, 0, a, 4, 0, b, 4, 0, b, 0, 0);
+                Face(AimSurfaceTypeEnum.Roof, new[] { space }, a, 0, 3, b, 0, 3, b, 4, 3, a, 4, 3);
+                Face(AimSurfaceTypeEnum.ExteriorWall, new[] { space }, a, 0, 0, b, 0, 0, b, 0, 3, a, 0, 3);
+                Face(AimSurfaceTypeEnum.ExteriorWall, new[] { space }, b, 4, 0, a, 4, 0, a, 4, 3, b, 4, 3);
+            }
+            Face(AimSurfaceTypeEnum.ExteriorWall, new[] { west }, 0, 4, 0, 0, 0, 0, 0, 0, 3, 0, 4, 3);
+            Face(AimSurfaceTypeEnum.ExteriorWall, new[] { east }, 5, 0, 0, 5, 4, 0, 5, 4, 3, 5, 0, 3);
+            Face(AimSurfaceTypeEnum.InteriorWall, new[] { west, east }, 2, 0, 0, 2, 4, 0, 2, 4, 3, 2, 0, 3);
+
+            Assert.DoesNotContain(rooms.ValidateModel(), w => w.Contains("has zero"));
+            string file = Path.Combine(dir, "rooms.xml");
+            rooms.SerializeToGBXML(file);
+
+            var spaces = XDocument.Load(file).Root.Descendants(gb + "Space").ToList();
+            Assert.Equal(new[] { 8.0, 12 }, spaces.Select(s => Math.Round((double)s.Element(gb + "Area"), 6)));
+            Assert.Equal(new[] { 24.0, 36 }, spaces.Select(s => Math.Round((double)s.Element(gb + "Volume"), 6)));
         }
 
         [Fact]

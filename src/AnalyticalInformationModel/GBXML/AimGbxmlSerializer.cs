@@ -42,7 +42,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
             {
                 AimXMLElementTypeAttribute xmlType = (AimXMLElementTypeAttribute)System.Attribute.GetCustomAttribute(property, typeof(AimXMLElementTypeAttribute));
                 object value = xmlType == null ? null : property.GetValue(aimObject, null);
-                if (value == null || !IsSet(aimObject, property))
+                if (value == null || !IsSet(aimObject, property, xmlType) || IsEmpty(value))
                 {
                     continue;
                 }
@@ -107,11 +107,17 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
             }
         }
 
-        // an optional value is left out while the IsValid flag beside it is false
-        private static bool IsSet(AimBaseObject aimObject, PropertyInfo property)
+        // an optional value is left out while the IsValid flag beside it is false; a required one is always written
+        private static bool IsSet(AimBaseObject aimObject, PropertyInfo property, AimXMLElementTypeAttribute xmlType)
         {
             PropertyInfo isValid = aimObject.GetType().GetProperty("IsValid" + property.Name);
-            return isValid == null || isValid.PropertyType != typeof(bool) || (bool)isValid.GetValue(aimObject, null);
+            return !xmlType.IsOptional || isValid == null || isValid.PropertyType != typeof(bool) || (bool)isValid.GetValue(aimObject, null);
+        }
+
+        // what the caller never set: an empty text or id reference, or an enum left at EmptyValue
+        private static bool IsEmpty(object value)
+        {
+            return (value is string && ((string)value).Length == 0) || (value is Enum && value.ToString() == "EmptyValue");
         }
 
         // an id reference that names an element of the model is written as that element's id

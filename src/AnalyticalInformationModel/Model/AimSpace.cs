@@ -217,7 +217,8 @@ namespace Autodesk.AnalyticalInformationModel.Model
         }
 
         /// <summary>
-        /// Asks the host for the space's floor area, else computes it from the planar geometry's polyloop.
+        /// Asks the host for the space's floor area, else computes it from the planar geometry's polyloop, else from
+        /// the faces of its boundaries (or closed shell) whose outward normal points down.
         /// </summary>
         /// <returns>Whether an area above zero was set.</returns>
         public bool RequestOrCalculateArea( AnalyticalInformationModel aimModel )
@@ -226,11 +227,14 @@ namespace Autodesk.AnalyticalInformationModel.Model
             double area;
             if ( !double.TryParse( answer, NumberStyles.Float, CultureInfo.InvariantCulture, out area ) )
             {
-                area = 0;
                 if ( this.m_AimPlanarGeometry != null && this.m_AimPlanarGeometry.AimPolyLoop != null )
                 {
                     double[] normal = this.m_AimPlanarGeometry.AimPolyLoop.NewellVector();
                     area = Math.Sqrt( normal[0] * normal[0] + normal[1] * normal[1] + normal[2] * normal[2] ) / 2;
+                }
+                else
+                {
+                    area = Enclosure()[1];
                 }
             }
             if ( this.m_AimArea == null )
@@ -242,7 +246,8 @@ namespace Autodesk.AnalyticalInformationModel.Model
         }
 
         /// <summary>
-        /// Asks the host for the space's volume, else computes the volume that the closed shell's polyloops enclose.
+        /// Asks the host for the space's volume, else computes the volume that its boundaries' polyloops (or its
+        /// closed shell's) enclose.
         /// </summary>
         /// <returns>Whether a volume above zero was set.</returns>
         public bool RequestOrCalculateVolume( AnalyticalInformationModel aimModel )
@@ -251,21 +256,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
             double volume;
             if ( !double.TryParse( answer, NumberStyles.Float, CultureInfo.InvariantCulture, out volume ) )
             {
-                // the divergence theorem: each face adds its Newell vector times one of its points, over six
-                volume = 0;
-                if ( this.m_AimShellGeometry != null && this.m_AimShellGeometry.AimClosedShell != null )
-                {
-                    foreach ( AimPolyLoop polyLoop in this.m_AimShellGeometry.AimClosedShell.PolyLoopList )
-                    {
-                        if ( polyLoop.AimCartesianPointList.Count > 0 )
-                        {
-                            double[] normal = polyLoop.NewellVector();
-                            AimCartesianPoint point = (AimCartesianPoint) polyLoop.AimCartesianPointList[0];
-                            volume += ( normal[0] * point.X + normal[1] * point.Y + normal[2] * point.Z ) / 6;
-                        }
-                    }
-                }
-                volume = Math.Abs( volume );
+                volume = Enclosure()[0];
             }
             if ( this.m_AimVolume == null )
             {
@@ -273,6 +264,45 @@ namespace Autodesk.AnalyticalInformationModel.Model
             }
             this.m_AimVolume.ElementValue = volume;
             return volume > 0;
+        }
+
+        /// <summary>
+        /// The volume and the floor area that the space boundaries' polyloops enclose, else the closed shell's.
+        /// A surface's loop faces away from its first adjacent space, so the boundary of a surface that lists another
+        /// space first is turned round; loops that all face inward are turned round together.
+        /// </summary>
+        private double[] Enclosure()
+        {
+            // the divergence theorem: each face adds its Newell vector times one of its points, over six
+            double volume = 0, down = 0, up = 0;
+            bool fromBoundaries = this.m_AimSpaceBoundaryList.Count > 0;
+            System.Collections.IEnumerable faces = fromBoundaries ? this.m_AimSpaceBoundaryList
+                : this.m_AimShellGeometry != null && this.m_AimShellGeometry.AimClosedShell != null ? this.m_AimShellGeometry.AimClosedShell.PolyLoopList
+                : new AimPolyLoop[0];
+            foreach ( AimBaseObject face in faces )
+            {
+                AimPolyLoop polyLoop = fromBoundaries ? ( (AimSpaceBoundary) face ).AimPlanarGeometry?.AimPolyLoop : (AimPolyLoop) face;
+                if ( polyLoop == null || polyLoop.AimCartesianPointList.Count == 0 )
+                {
+                    continue;
+                }
+                double sign = fromBoundaries && !FacesAwayFromThisSpace( (AimSpaceBoundary) face ) ? -1 : 1;
+                double[] normal = polyLoop.NewellVector();
+                AimCartesianPoint point = (AimCartesianPoint) polyLoop.AimCartesianPointList[0];
+                volume += sign * ( normal[0] * point.X + normal[1] * point.Y + normal[2] * point.Z ) / 6;
+                down += Math.Max( 0, -sign * normal[2] ) / 2;
+                up += Math.Max( 0, sign * normal[2] ) / 2;
+            }
+            return new double[] { Math.Abs( volume ), volume < 0 ? up : down };
+        }
+
+        private bool FacesAwayFromThisSpace( AimSpaceBoundary spaceBoundary )
+        {
+            int surfaceId;
+            AimSurface surface = int.TryParse( spaceBoundary.AimSurfaceIdRef, out surfaceId )
+                ? AimElementManagementCenter.GetElementByElementId( surfaceId ) as AimSurface : null;
+            return surface == null || surface.AimAdjacentSpaceIdList.Count == 0
+                || ( (AimAdjacentSpaceId) surface.AimAdjacentSpaceIdList[0] ).SpaceIdRef == Id.ToString();
         }
 
         /// <summary>
@@ -504,6 +534,12 @@ namespace Autodesk.AnalyticalInformationModel.Model
         public AimObjectCollection<AimSpaceBoundary> AimSpaceBoundaryList
         {
             get { return this.m_AimSpaceBoundaryList; }
+        }
+
+        [AimXMLSimpleElement( "CADObjectId" )]
+        public String m_cadObjId
+        {
+            get { return this.CADObjectId; }
         }
         #endregion
     }
