@@ -154,7 +154,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
                 case AimSpaceTypeEnum.ExcerciseAreaGymnasium:
                     return "ExcerciseAreaGymnasium";
                 case AimSpaceTypeEnum.ExhibitAimSpaceonventionCenter:
-                    return "ExhibitAimSpaceonventionCenter";
+                    return "ExhibitSpaceConventionCenter";
                 case AimSpaceTypeEnum.FellowshipHallReligiousBuildings:
                     return "FellowshipHallReligiousBuildings";
                 case AimSpaceTypeEnum.FineMaterialWarehouse:

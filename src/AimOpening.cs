@@ -389,7 +389,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
                 return (m_AimReflectanceList);
             }
         }
-        [AimXMLComplexElement("GlazeAimConductivity")]
+        [AimXMLComplexElement("GlazeConductivity")]
         public AimGlazeConductivity AimGlazeConductivity
         {
             get { return (m_AimGlazeConductivity); }

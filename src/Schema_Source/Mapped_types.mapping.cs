@@ -112,7 +112,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
         }
 
 
-        [AimXMLUnits("Value", IsOptional = false)]
+        [AimXMLUnits("value", IsOptional = false)]
         public AimEnumerations.AimRoughnessValueEnum Value
         {
             get { return m_Value; }

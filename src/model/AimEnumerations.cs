@@ -815,10 +815,10 @@ namespace Autodesk.AnalyticalInformationModel.Model
           return "WeekendOrHoliday";
 
         case AimDayTypeEnum.HeatingDesignAimDay:
-          return "HeatingDesignAimDay";
+          return "HeatingDesignDay";
 
         case AimDayTypeEnum.CoolingDesignAimDay:
-          return "CoolingDesignAimDay";
+          return "CoolingDesignDay";
 
         case AimDayTypeEnum.Sun:
           return "Sun";
@@ -867,10 +867,10 @@ namespace Autodesk.AnalyticalInformationModel.Model
         case "WeekendOrHoliday":
           return AimDayTypeEnum.WeekendOrHoliday;
 
-        case "HeatingDesignAimDay":
+        case "HeatingDesignDay":
           return AimDayTypeEnum.HeatingDesignAimDay;
 
-        case "CoolingDesignAimDay":
+        case "CoolingDesignDay":
           return AimDayTypeEnum.CoolingDesignAimDay;
 
         case "Sun":

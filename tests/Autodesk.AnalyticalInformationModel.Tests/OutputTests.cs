@@ -87,6 +87,39 @@ namespace Autodesk.AnalyticalInformationModel.Tests
         }
 
         [Fact]
+        public void NamesAreWrittenInGbxmlSpellingAndClearEmptiesTheModel()
+        {
+            foreach (string name in AimSpaceTypeEnumNames())
+                Assert.Equal(name, AimSpaceTypeEnumToString(AimSpaceTypeEnumFromString(name)));
+            foreach (string name in SystemTypeEnumNames())
+                Assert.Equal(name, SystemTypeEnumToString(SystemTypeEnumFromString(name)));
+            foreach (string name in AimDayTypeEnumNames())
+                Assert.Equal(name, AimDayTypeEnumToString(AimDayTypeEnumFromString(name)));
+            Assert.Equal(LoopTypeEnum.PotableWaterLoop, LoopTypeEnumFromString(LoopTypeEnumToString(LoopTypeEnum.PotableWaterLoop)));
+            Assert.Equal("VariableAirVolume", SystemTypeEnumToString(SystemTypeEnum.VariableAirAimVolume));
+
+            model.SetSpaceType(AimSpaceTypeEnum.ExhibitAimSpaceonventionCenter, west);
+            model.AddWeekSchedule(ScheduleTypeEnum.Fraction, AimDayTypeEnum.HeatingDesignAimDay, model.AddDaySchedule(ScheduleTypeEnum.Fraction));
+            model.SetZoneHVACEquipmentDrawVentilation(false, model.AddZoneHVACEquipment());
+            model.AddWindowType();
+            string file = Path.Combine(dir, "model.xml");
+            model.SerializeToGBXML(file);
+            XElement root = XDocument.Load(file).Root;
+            Assert.Equal("ExhibitSpaceConventionCenter", (string)root.Descendants(gb + "Space").First().Attribute("spaceType"));
+            Assert.Equal("HeatingDesignDay", (string)root.Descendants(gb + "Day").Single().Attribute("dayType"));
+            Assert.Equal("false", (string)root.Descendants(gb + "ZoneHVACEquipment").Single().Attribute("drawVentilation"));
+
+            // ids restart with the registry: the second window type takes the first one's id
+            model.Clear();
+            model.AddWindowType();
+            model.Clear();
+            model.AddWindowType();
+            model.SerializeToGBXML(file);
+            var ids = XDocument.Load(file).Descendants().Select(e => (string)e.Attribute("id")).Where(id => id != null).ToList();
+            Assert.Equal(ids.Distinct(), ids);
+        }
+
+        [Fact]
         public void ApplyTransformToTheModelAndToAFile()
         {
             string names = Path.Combine(dir, "names.txt");

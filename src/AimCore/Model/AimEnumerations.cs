@@ -392,7 +392,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
                 case AimEnumerations.TimeUnitEnum.Week:
                     return "Week";
                 case AimEnumerations.TimeUnitEnum.AimDay:
-                    return "AimDay";
+                    return "Day";
                 case AimEnumerations.TimeUnitEnum.Hour:
                     return "Hour";
                 case AimEnumerations.TimeUnitEnum.Minute:
@@ -412,7 +412,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
                     return AimEnumerations.TimeUnitEnum.Month;
                 case "Week":
                     return AimEnumerations.TimeUnitEnum.Week;
-                case "AimDay":
+                case "Day":
                     return AimEnumerations.TimeUnitEnum.AimDay;
                 case "Hour":
                     return AimEnumerations.TimeUnitEnum.Hour;

@@ -25,7 +25,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
                     return LoopTypeEnum .WaterLoopHeatPump;
                 case "TwoPipe": 
                     return LoopTypeEnum .TwoPipe;
-                case "PotableLoop": 
+                case "PotableWaterLoop": 
                     return LoopTypeEnum .PotableWaterLoop;
                 case "VRFLoop": 
                     return LoopTypeEnum .VRFLoop;

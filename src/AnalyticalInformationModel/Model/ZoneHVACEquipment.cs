@@ -245,8 +245,8 @@ public class AimZoneHVACEquipment : AimBaseObject
     /// DrawVentilation attribute. Optional. If not specified, then default value is assumed to be true. 
     /// We cannot use a default attribute value because the XSD uses message only. 
     /// </summary>
-    [AimXMLAttribute("drawVentilation")]
     public bool IsValidDrawVentilation { get { return m_drawVentilation.HasValue; } set { } }
+    [AimXMLAttribute("drawVentilation")]
     public Nullable<bool> DrawVentilation
     {
         get { return m_drawVentilation; }

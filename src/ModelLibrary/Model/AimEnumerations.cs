@@ -376,15 +376,15 @@ namespace Autodesk.AnalyticalInformationModel.Model
 				case SystemTypeEnum.ReheatFan:
 					return "ReheatFan";
 				case SystemTypeEnum.VariableAirAimVolume:
-					return "VariableAirAimVolume";
+					return "VariableAirVolume";
 				case SystemTypeEnum.PoweredInductionUnit:
 					return "PoweredInductionUnit";
 				case SystemTypeEnum.PackagedVariableAirAimVolume:
-					return "PackagedVariableAirAimVolume";
+					return "PackagedVariableAirVolume";
 				case SystemTypeEnum.PackagedVariableAimVolumeVariableAimTemperature:
-					return "PackagedVariableAimVolumeVariableAimTemperature";
+					return "PackagedVariableVolumeVariableTemperature";
 				case SystemTypeEnum.CeilingBypassVariableAirAimVolume:
-					return "CeilingBypassVariableAirAimVolume";
+					return "CeilingBypassVariableAirVolume";
 				case SystemTypeEnum.EvaporativeCooling:
 					return "EvaporativeCooling";
 				case SystemTypeEnum.MultiZone:
@@ -404,7 +404,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
 				case SystemTypeEnum.ResidentialCyclingFurnaceCyclingAC:
 					return "ResidentialCyclingFurnaceCyclingAC";
 				case SystemTypeEnum.ResidentialVariableAirAimVolumeVariableAimTemperature:
-					return "ResidentialVariableAirAimVolumeVariableAimTemperature";
+					return "ResidentialVariableAirVolumeVariableTemperature";
 				case SystemTypeEnum.FloorPanelHeating:
 					return "FloorPanelHeating";
 				case SystemTypeEnum.HeatingAndVentilating:
@@ -442,15 +442,15 @@ namespace Autodesk.AnalyticalInformationModel.Model
 				case SystemTypeEnum.VAVIndoorPackagedCabinet:
 					return "VAVIndoorPackagedCabinet";
 				case SystemTypeEnum.ConstantAimVolumeFixedOA:
-					return "ConstantAimVolumeFixedOA";
+					return "ConstantVolumeFixedOA";
 				case SystemTypeEnum.ConstantAimVolumeVariableOA:
-					return "ConstantAimVolumeVariableOA";
+					return "ConstantVolumeVariableOA";
 				case SystemTypeEnum.ConstantAimVolumeTerminalReheat:
-					return "ConstantAimVolumeTerminalReheat";
+					return "ConstantVolumeTerminalReheat";
 				case SystemTypeEnum.MultizoneHotDeckColdDeck:
 					return "MultizoneHotDeckColdDeck";
 				case SystemTypeEnum.ConstantAimVolumeDualDuct:
-					return "ConstantAimVolumeDualDuct";
+					return "ConstantVolumeDualDuct";
 				case SystemTypeEnum.RadiantCooledCeilings:
 					return "RadiantCooledCeilings";
 				case SystemTypeEnum.ActiveChilledBeams:
@@ -480,15 +480,15 @@ namespace Autodesk.AnalyticalInformationModel.Model
 					return SystemTypeEnum.SingleZoneCeilingInduction;
 				case "ReheatFan":
 					return SystemTypeEnum.ReheatFan;
-				case "VariableAirAimVolume":
+				case "VariableAirVolume":
 					return SystemTypeEnum.VariableAirAimVolume;
 				case "PoweredInductionUnit":
 					return SystemTypeEnum.PoweredInductionUnit;
-				case "PackagedVariableAirAimVolume":
+				case "PackagedVariableAirVolume":
 					return SystemTypeEnum.PackagedVariableAirAimVolume;
-				case "PackagedVariableAimVolumeVariableAimTemperature":
+				case "PackagedVariableVolumeVariableTemperature":
 					return SystemTypeEnum.PackagedVariableAimVolumeVariableAimTemperature;
-				case "CeilingBypassVariableAirAimVolume":
+				case "CeilingBypassVariableAirVolume":
 					return SystemTypeEnum.CeilingBypassVariableAirAimVolume;
 				case "EvaporativeCooling":
 					return SystemTypeEnum.EvaporativeCooling;
@@ -508,7 +508,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
 					return SystemTypeEnum.WaterLoopHeatPump;
 				case "ResidentialCyclingFurnaceCyclingAC":
 					return SystemTypeEnum.ResidentialCyclingFurnaceCyclingAC;
-				case "ResidentialVariableAirAimVolumeVariableAimTemperature":
+				case "ResidentialVariableAirVolumeVariableTemperature":
 					return SystemTypeEnum.ResidentialVariableAirAimVolumeVariableAimTemperature;
 				case "FloorPanelHeating":
 					return SystemTypeEnum.FloorPanelHeating;
@@ -546,15 +546,15 @@ namespace Autodesk.AnalyticalInformationModel.Model
 					return SystemTypeEnum.VAVReheatFan;
 				case "VAVIndoorPackagedCabinet":
 					return SystemTypeEnum.VAVIndoorPackagedCabinet;
-				case "ConstantAimVolumeFixedOA":
+				case "ConstantVolumeFixedOA":
 					return SystemTypeEnum.ConstantAimVolumeFixedOA;
-				case "ConstantAimVolumeVariableOA":
+				case "ConstantVolumeVariableOA":
 					return SystemTypeEnum.ConstantAimVolumeVariableOA;
-				case "ConstantAimVolumeTerminalReheat":
+				case "ConstantVolumeTerminalReheat":
 					return SystemTypeEnum.ConstantAimVolumeTerminalReheat;
 				case "MultizoneHotDeckColdDeck":
 					return SystemTypeEnum.MultizoneHotDeckColdDeck;
-				case "ConstantAimVolumeDualDuct":
+				case "ConstantVolumeDualDuct":
 					return SystemTypeEnum.ConstantAimVolumeDualDuct;
 				case "RadiantCooledCeilings":
 					return SystemTypeEnum.RadiantCooledCeilings;

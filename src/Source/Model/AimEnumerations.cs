@@ -16,7 +16,7 @@ public partial class AimEnumerations
                 return AimSpaceTypeEnum.ActiveStorage;
             case "ActiveStorageHospitalOrHealthcare":
                 return AimSpaceTypeEnum.ActiveStorageHospitalOrHealthcare;
-            case "AirOrTrainOrBusBaggageAimArea":
+            case "AirOrTrainOrBusBaggageArea":
                 return AimSpaceTypeEnum.AirOrTrainOrBusBaggageArea;
             case "AirportConcourse":
                 return AimSpaceTypeEnum.AirportConcourse;
@@ -122,7 +122,7 @@ public partial class AimEnumerations
                 return AimSpaceTypeEnum.ExcerciseAreaExerciseCenter;
             case "ExcerciseAreaGymnasium":
                 return AimSpaceTypeEnum.ExcerciseAreaGymnasium;
-            case "ExhibitAimSpaceonventionCenter":
+            case "ExhibitSpaceConventionCenter":
                 return AimSpaceTypeEnum.ExhibitAimSpaceonventionCenter;
             case "FellowshipHallReligiousBuildings":
                 return AimSpaceTypeEnum.FellowshipHallReligiousBuildings;
@@ -271,7 +271,7 @@ public partial class AimEnumerations
     {
         var collection = new StringCollection();
         foreach (AimSpaceTypeEnum item in Enum.GetValues(typeof(AimSpaceTypeEnum)))
-            collection.Add(AimSpaceTypeEnumToString(item));
+            if (item != AimSpaceTypeEnum.EmptyValue) collection.Add(AimSpaceTypeEnumToString(item));
 
         return collection;
     }
@@ -417,14 +417,14 @@ public partial class AimEnumerations
             case ResultsTypeEnum.NOx: return "NOx";
             case ResultsTypeEnum.Energy: return "Energy";
             case ResultsTypeEnum.Power: return "Power";
-            case ResultsTypeEnum.AimCost: return "AimCost";
-            case ResultsTypeEnum.EnergyAimCost: return "EnergyAimCost";
-            case ResultsTypeEnum.DemandAimCost: return "DemandAimCost";
-            case ResultsTypeEnum.CommodityAimCost: return "CommodityAimCost";
-            case ResultsTypeEnum.TransportationAimCost: return "TransportationAimCost";
-            case ResultsTypeEnum.DryBulbAimTemperature: return "DryBulbAimTemperature";
-            case ResultsTypeEnum.WetBulbAimTemperature: return "WetBulbAimTemperature";
-            case ResultsTypeEnum.DewPointAimTemperature: return "DewPointAimTemperature";
+            case ResultsTypeEnum.AimCost: return "Cost";
+            case ResultsTypeEnum.EnergyAimCost: return "EnergyCost";
+            case ResultsTypeEnum.DemandAimCost: return "DemandCost";
+            case ResultsTypeEnum.CommodityAimCost: return "CommodityCost";
+            case ResultsTypeEnum.TransportationAimCost: return "TransportationCost";
+            case ResultsTypeEnum.DryBulbAimTemperature: return "DryBulbTemperature";
+            case ResultsTypeEnum.WetBulbAimTemperature: return "WetBulbTemperature";
+            case ResultsTypeEnum.DewPointAimTemperature: return "DewPointTemperature";
             case ResultsTypeEnum.FootCandles: return "FootCandles";
             case ResultsTypeEnum.Humidity: return "Humidity";
             case ResultsTypeEnum.MoistureContent: return "MoistureContent";
@@ -445,14 +445,14 @@ public partial class AimEnumerations
             case "NOx": return ResultsTypeEnum.NOx;
             case "Energy": return ResultsTypeEnum.Energy;
             case "Power": return ResultsTypeEnum.Power;
-            case "AimCost": return ResultsTypeEnum.AimCost;
-            case "EnergyAimCost": return ResultsTypeEnum.EnergyAimCost;
-            case "DemandAimCost": return ResultsTypeEnum.DemandAimCost;
-            case "CommodityAimCost": return ResultsTypeEnum.CommodityAimCost;
-            case "TransportationAimCost": return ResultsTypeEnum.TransportationAimCost;
-            case "DryBulbAimTemperature": return ResultsTypeEnum.DryBulbAimTemperature;
-            case "WetBulbAimTemperature": return ResultsTypeEnum.WetBulbAimTemperature;
-            case "DewPointAimTemperature": return ResultsTypeEnum.DewPointAimTemperature;
+            case "Cost": return ResultsTypeEnum.AimCost;
+            case "EnergyCost": return ResultsTypeEnum.EnergyAimCost;
+            case "DemandCost": return ResultsTypeEnum.DemandAimCost;
+            case "CommodityCost": return ResultsTypeEnum.CommodityAimCost;
+            case "TransportationCost": return ResultsTypeEnum.TransportationAimCost;
+            case "DryBulbTemperature": return ResultsTypeEnum.DryBulbAimTemperature;
+            case "WetBulbTemperature": return ResultsTypeEnum.WetBulbAimTemperature;
+            case "DewPointTemperature": return ResultsTypeEnum.DewPointAimTemperature;
             case "FootCandles": return ResultsTypeEnum.FootCandles;
             case "Humidity": return ResultsTypeEnum.Humidity;
             case "MoistureContent": return ResultsTypeEnum.MoistureContent;

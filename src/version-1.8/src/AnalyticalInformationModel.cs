@@ -450,6 +450,13 @@ namespace Autodesk.AnalyticalInformationModel
             m_aimWeekScheduleList.Clear();
             m_aimDayScheduleList.Clear();
             m_aimZoneList.Clear();
+            m_aimLightingSystemList.Clear();
+            m_aimLightingControlList.Clear();
+            m_aimWindowTypeList.Clear();
+            m_aimZoneHVACEquipmentList.Clear();
+            m_aimAirSystemList.Clear();
+            m_aimHydronicLoopList.Clear();
+            m_AimDocumentHistory = null;
 
             AimElementManagementCenter.Clear();
         }

@@ -28,21 +28,21 @@ namespace Autodesk.AnalyticalInformationModel.Model
                     return AimEnumerations.AimCostTypeEnum.EmbodiedEnergyInstallation;
                 case "EmbodiedEnergyTotal":
                     return AimEnumerations.AimCostTypeEnum.EmbodiedEnergyTotal;
-                case "PurchaseAimCost":
+                case "PurchaseCost":
                     return AimEnumerations.AimCostTypeEnum.PurchaseAimCost;
-                case "DeliveryAimCost":
+                case "DeliveryCost":
                     return AimEnumerations.AimCostTypeEnum.DeliveryAimCost;
-                case "FirstAimCost":
+                case "FirstCost":
                     return AimEnumerations.AimCostTypeEnum.FirstAimCost;
-                case "MonthlyAimCost":
+                case "MonthlyCost":
                     return AimEnumerations.AimCostTypeEnum.MonthlyAimCost;
-                case "AnnualAimCost":
+                case "AnnualCost":
                     return AimEnumerations.AimCostTypeEnum.AnnualAimCost;
-                case "MaintenanceAimCost":
+                case "MaintenanceCost":
                     return AimEnumerations.AimCostTypeEnum.MaintenanceAimCost;
-                case "OverhaulAimCost":
+                case "OverhaulCost":
                     return AimEnumerations.AimCostTypeEnum.OverhaulAimCost;
-                case "InstallationAimCost":
+                case "InstallationCost":
                     return AimEnumerations.AimCostTypeEnum.InstallationAimCost;
                 default:
                     throw new AimInvalidValueException("Unknown enumeration value for AimEnumerations.AimCostTypeEnum [" + enumValue + "]");
@@ -278,9 +278,9 @@ namespace Autodesk.AnalyticalInformationModel.Model
             switch (enumValue)
             {
                 case AimEnumerations.FloorCategoryEnum.OverEnclosedCrawlAimSpaceOrBasement:
-                    return "OverEnclosedCrawlAimSpaceOrBasement";
+                    return "OverEnclosedCrawlSpaceOrBasement";
                 case AimEnumerations.FloorCategoryEnum.OverOpenCrawlAimSpaceOrGarage:
-                    return "OverOpenCrawlAimSpaceOrGarage";
+                    return "OverOpenCrawlSpaceOrGarage";
                 case AimEnumerations.FloorCategoryEnum.Basement:
                     return "Basement";
                 case AimEnumerations.FloorCategoryEnum.SlabOnGrade:
@@ -297,9 +297,9 @@ namespace Autodesk.AnalyticalInformationModel.Model
         {
             switch (WhitespaceUtils.Collapse(enumValue))
             {
-                case "OverEnclosedCrawlAimSpaceOrBasement":
+                case "OverEnclosedCrawlSpaceOrBasement":
                     return AimEnumerations.FloorCategoryEnum.OverEnclosedCrawlAimSpaceOrBasement;
-                case "OverOpenCrawlAimSpaceOrGarage":
+                case "OverOpenCrawlSpaceOrGarage":
                     return AimEnumerations.FloorCategoryEnum.OverOpenCrawlAimSpaceOrGarage;
                 case "Basement":
                     return AimEnumerations.FloorCategoryEnum.Basement;

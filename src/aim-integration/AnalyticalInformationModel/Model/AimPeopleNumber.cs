@@ -34,7 +34,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
             return clone;
         }
 
-        [AimXMLUnits("Unit", false)] public AimEnumerations.AimPeopleNumberUnitEnum Unit
+        [AimXMLUnits("unit", false)] public AimEnumerations.AimPeopleNumberUnitEnum Unit
         {
             get => m_Unit;
             set => m_Unit = value;

@@ -37,7 +37,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
 					return "CoolingSHR" ;             
 
                 case Autodesk.AnalyticalInformationModel.Model.AimEnumerations.CapacityTypeEnum.AimVolume :
-					return "AimVolume" ;             
+					return "Volume" ;             
  
                 default:
                     throw new AimInvalidValueException("Unknown enumeration value for AimEnumerations.CapacityTypeEnum [" + enumValue.ToString() + "]");
@@ -69,7 +69,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
                 case "CoolingSHR":                    
                     return Autodesk.AnalyticalInformationModel.Model.AimEnumerations.CapacityTypeEnum.CoolingSHR;
 
-                case "AimVolume":                    
+                case "Volume":                    
                     return Autodesk.AnalyticalInformationModel.Model.AimEnumerations.CapacityTypeEnum.AimVolume;
  
                 default:
@@ -1009,28 +1009,28 @@ namespace Autodesk.AnalyticalInformationModel.Model
 					return "EmbodiedEnergyTotal" ;             
 
                 case Autodesk.AnalyticalInformationModel.Model.AimEnumerations.AimCostTypeEnum.PurchaseAimCost :
-					return "PurchaseAimCost" ;             
+					return "PurchaseCost" ;             
 
                 case Autodesk.AnalyticalInformationModel.Model.AimEnumerations.AimCostTypeEnum.DeliveryAimCost :
-					return "DeliveryAimCost" ;             
+					return "DeliveryCost" ;             
 
                 case Autodesk.AnalyticalInformationModel.Model.AimEnumerations.AimCostTypeEnum.FirstAimCost :
-					return "FirstAimCost" ;             
+					return "FirstCost" ;             
 
                 case Autodesk.AnalyticalInformationModel.Model.AimEnumerations.AimCostTypeEnum.MonthlyAimCost :
-					return "MonthlyAimCost" ;             
+					return "MonthlyCost" ;             
 
                 case Autodesk.AnalyticalInformationModel.Model.AimEnumerations.AimCostTypeEnum.AnnualAimCost :
-					return "AnnualAimCost" ;             
+					return "AnnualCost" ;             
 
                 case Autodesk.AnalyticalInformationModel.Model.AimEnumerations.AimCostTypeEnum.MaintenanceAimCost :
-					return "MaintenanceAimCost" ;             
+					return "MaintenanceCost" ;             
 
                 case Autodesk.AnalyticalInformationModel.Model.AimEnumerations.AimCostTypeEnum.OverhaulAimCost :
-					return "OverhaulAimCost" ;             
+					return "OverhaulCost" ;             
 
                 case Autodesk.AnalyticalInformationModel.Model.AimEnumerations.AimCostTypeEnum.InstallationAimCost :
-					return "InstallationAimCost" ;             
+					return "InstallationCost" ;             
  
                 default:
                     throw new AimInvalidValueException("Unknown enumeration value for AimEnumerations.AimCostTypeEnum [" + enumValue.ToString() + "]");
