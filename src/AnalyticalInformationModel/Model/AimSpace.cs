@@ -276,9 +276,11 @@ namespace Autodesk.AnalyticalInformationModel.Model
             // the divergence theorem: each face adds its Newell vector times one of its points, over six
             double volume = 0, down = 0, up = 0;
             bool fromBoundaries = this.m_AimSpaceBoundaryList.Count > 0;
-            System.Collections.IEnumerable faces = fromBoundaries ? this.m_AimSpaceBoundaryList
-                : this.m_AimShellGeometry != null && this.m_AimShellGeometry.AimClosedShell != null ? this.m_AimShellGeometry.AimClosedShell.PolyLoopList
-                : new AimPolyLoop[0];
+            System.Collections.IEnumerable faces = this.m_AimSpaceBoundaryList;
+            if ( !fromBoundaries && this.m_AimShellGeometry != null && this.m_AimShellGeometry.AimClosedShell != null )
+            {
+                faces = this.m_AimShellGeometry.AimClosedShell.PolyLoopList;
+            }
             foreach ( AimBaseObject face in faces )
             {
                 AimPolyLoop polyLoop = fromBoundaries ? ( (AimSpaceBoundary) face ).AimPlanarGeometry?.AimPolyLoop : (AimPolyLoop) face;
