@@ -93,7 +93,8 @@ namespace Autodesk.AnalyticalInformationModel.Model
             rc.m_IsValidLongitude = m_IsValidLongitude;
             rc.m_Latitude = m_Latitude;
             rc.m_IsValidLatitude = m_IsValidLatitude;
-            rc.m_AimElevation = m_AimElevation;
+            rc.m_AimStationId = (AimStationId)m_AimStationId?.Clone();
+            rc.m_AimElevation = (AimElevation)m_AimElevation?.Clone();
             rc.m_CADModelAzimuth = m_CADModelAzimuth;
             rc.m_IsValidCADModelAzimuth = m_IsValidCADModelAzimuth;
             rc.IsValidElement = IsValidElement;
@@ -189,7 +190,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
             }
             set
             {
-                m_IsValidLatitude = value >= 0 && value <= 360;
+                m_IsValidLatitude = value >= -90 && value <= 90;
                 m_Latitude = value;
             }
         }

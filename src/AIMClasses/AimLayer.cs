@@ -58,6 +58,8 @@ namespace Autodesk.AnalyticalInformationModel.Model
 
             clone.Name = this.Name;
             clone.Description = this.Description;
+            clone.m_DOELibIdRef = this.m_DOELibIdRef;
+            clone.m_IsValidDOELibIdRef = this.m_IsValidDOELibIdRef;
             foreach (AimCost member in this.m_AimCost)
             {
                 clone.m_AimCost.Add((AimCost)member.Clone());

@@ -75,8 +75,8 @@ namespace Autodesk.AnalyticalInformationModel.Model
             m_AimPorosity = null;
             m_AimRecycleContent = null;
             m_AimCost = null;
-            m_AimCADMaterialId = null;
-            m_Reference = null;
+            m_AimCADMaterialId = new AimObjectCollection<AimCADMaterialId>();
+            m_Reference = new AimSimpleTypeCollection<string>();
         }
 
         /// <summary>

@@ -69,8 +69,8 @@ namespace Autodesk.AnalyticalInformationModel.Model
             if (m_ShellGeometry != null)
                 clone.m_ShellGeometry = (AimShellGeometry)m_ShellGeometry.Clone();
 
-            clone.m_CoefficientOfUtilization = m_CoefficientOfUtilization;
-            clone.m_PhotometryOrientation = m_PhotometryOrientation;
+            clone.m_CoefficientOfUtilization = (AimCoefficientOfUtilization)m_CoefficientOfUtilization?.Clone();
+            clone.m_PhotometryOrientation = (AimPhotometryOrientation)m_PhotometryOrientation?.Clone();
 
             clone.IsValidElement = IsValidElement;
 

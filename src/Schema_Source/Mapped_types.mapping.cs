@@ -370,6 +370,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
             AimAnalysisParameter result = new AimAnalysisParameter();
             {
                 result.Name = Name;
+                result.Description = Description;
                 result.Value = Value;
                 result.Type = Type;
                 result.Unit = Unit;
@@ -519,7 +520,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
                     result.ProgramInfo.Add((AimProgramInfo)item.Clone());
                 }
 
-                result.CreatedBy = (AimCreatedBy) CreatedBy;
+                result.CreatedBy = (AimCreatedBy) CreatedBy?.Clone();
 
                 foreach (AimPersonInfo item in PersonInfo)
                 {
@@ -810,6 +811,11 @@ namespace Autodesk.AnalyticalInformationModel.Model
 
                 result.m_IsValidPlatform = m_IsValidPlatform;
                 result.m_Platform = m_Platform;
+
+                foreach (AimProjectEntity item in ProjectEntityList)
+                {
+                    result.ProjectEntityList.Add((AimProjectEntity)item.Clone());
+                }
 
             }
 

@@ -47,6 +47,7 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.Equal(3.5, aimBuilding.AimInfiltrationFlow.BlowerDoorValue);
             AimAnalysisParameter parameter = (AimAnalysisParameter)aimBuilding.AnalysisParameters[0];
             Assert.Equal("4", parameter.Value);
+            Assert.Equal("count", ((AimAnalysisParameter)parameter.Clone()).Description);
             Assert.Equal(2.5, aimBuilding.AimPeakDomesticHotWaterFlow.ElementValue);
             Assert.Equal(loop.ToString(), aimBuilding.AimPeakDomesticHotWaterFlow.HydronicLoopIdRef);
             AimBuildingStorey aimStorey = model.GetBuildingStoreyByStoryID(storey);
@@ -117,6 +118,7 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             int windowType = model.AddWindowType();
             int surface = model.AddSurface("wall-1");
             model.SetSurfaceName("Party wall", surface);
+            model.SetSurfaceDescription("between the offices", surface);
             model.SetSurfaceType(AimSurfaceTypeEnum.InteriorWall, surface);
             model.SetSurfaceConstructionID(construction, surface);
             model.AddAdjacentSpace(west, AimSurfaceTypeEnum.InteriorWall, surface);
@@ -127,6 +129,7 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             model.SetOpeningWindowType(windowType, opening);
             model.SetOpeningNaturalVentLoTemp(12, opening);
             model.AddOpeningTransmittance(0.6, opening);
+            model.SetOpeningNaturalVentHiTemp(26, opening);
 
             AimSurface aimSurface = model.GetSurfaceById(surface);
             Assert.Equal("Party wall", aimSurface.Name);
@@ -141,6 +144,12 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.Equal(windowType.ToString(), aimOpening.AimWindowTypeIdRef);
             Assert.Equal(12, aimOpening.AimNaturalVentLoTemp.ElementValue);
             Assert.Equal(0.6, ((AimTransmittance)aimOpening.AimTransmittanceList[0]).ElementValue);
+
+            aimOpening.AimNaturalVentHiTemp.IsValidElement = true;
+            AimSurface copy = (AimSurface)aimSurface.Clone();
+            Assert.Equal("Party wall", copy.Name);
+            Assert.Equal("between the offices", copy.Description);
+            Assert.True(((AimOpening)copy.AimOpeningList[0]).AimNaturalVentHiTemp.IsValidElement);
         }
 
         [Fact]
@@ -189,6 +198,7 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             model.SetSpaceBoundaryType(AimSurfaceTypeEnum.Roof, boundary);
             model.SetSpaceBoundaryConstructionID(construction, boundary);
             model.SetSpaceBoundaryLevel(true, boundary);
+            model.SetSpaceBoundaryAdjacentSpaceID(space, boundary);
             Loop(model.AddPlanarGeometryToSpaceBoundary(boundary), 0, 0, 3, 1, 0, 3, 1, 1, 3);
 
             AimSpaceBoundary aimBoundary = model.GetSpaceBoundaryByID(boundary);
@@ -198,6 +208,7 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.True(aimBoundary.IsSecondLevelBoundary);
             Assert.Equal(3, model.GetPlanarGeometryBySpaceBoundaryID(boundary).AimPolyLoop.AimCartesianPointList.Count);
             Assert.False(model.AddSpaceBoundary(boundary, space));
+            Assert.Equal(space.ToString(), ((AimSpaceBoundary)aimBoundary.Clone()).SurfaceAdjacentSpaceId);
         }
     }
 }

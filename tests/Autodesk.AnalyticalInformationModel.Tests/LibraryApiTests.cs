@@ -37,6 +37,12 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             AimTransmittance transmittance = (AimTransmittance)aimConstruction.AimTransmittance[0];
             Assert.Equal(RadiationWavelengthTypeEnum.Visible, transmittance.Type);
             Assert.Equal(new[] { construction }, model.GetAllAimConstructionIDList());
+
+            // clones keep every value
+            Assert.Equal(1800, ((AimMaterial)aimMaterial.Clone()).AimDensity.ElementValue);
+            AimLayer aimLayer = model.GetLayerByID(layer);
+            aimLayer.DOELibIdRef = "brick-100";
+            Assert.True(((AimLayer)aimLayer.Clone()).IsValidDOELibIdRef);
         }
 
         [Fact]
@@ -76,6 +82,11 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.Equal(new System.DateTime(2026, 6, 30), year.EndDate);
             Assert.True(year.IsValidEndDate);
             Assert.Equal(week.ToString(), year.WeekScheduleId.weekScheduleIdRef);
+
+            AimYearSchedule copy = (AimYearSchedule)year.Clone();
+            copy.WeekScheduleId.weekScheduleIdRef = "other";
+            Assert.True(copy.IsValidBeginDate && copy.IsValidEndDate);
+            Assert.Equal(week.ToString(), year.WeekScheduleId.weekScheduleIdRef);
         }
 
         [Fact]
@@ -85,6 +96,7 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             int zone = model.AddZoneForSpace(4, FlowUnitEnum.LPerSec, 8, FlowPerAreaUnitEnum.LPerSecPerSquareM, 0.6, space);
             model.SetZoneName("North", zone);
             model.SetZoneDesignHeatT(20, AimTemperatureUnitEnum.C, zone);
+            model.SetZoneDesignCoolT(26, AimTemperatureUnitEnum.C, zone);
             model.SetZoneOAFlowPerPerson(9, FlowUnitEnum.LPerSec, zone);
             int equipment = model.AddZoneHVACEquipment();
             model.AddZoneHVACEquipmentId(equipment, zone);
@@ -97,6 +109,9 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.Equal(9, aimZone.OAFlowPerPerson.ElementValue);
             Assert.Equal(20, aimZone.DesignHeatT.ElementValue);
             Assert.Equal(equipment.ToString(), ((AimZoneHVACEquipmentId)aimZone.ZoneHVACEquipmentId[0]).ZoneHVACEquipmentIdRef);
+            AimZone copy = (AimZone)aimZone.Clone();
+            Assert.Equal(20, copy.DesignHeatT.ElementValue);
+            Assert.Equal(26, copy.DesignCoolT.ElementValue);
         }
 
         [Fact]
@@ -109,6 +124,7 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             model.SetAirSystemName("AHU-1", airSystem);
             model.SetAirSystemFanType(FanTypeEnum.VariableVolume, airSystem);
             model.AddHydronicLoopIdToAirSystem(LoopTypeEnum.PrimaryChilledWater, CoilTypeEnum.Cooling, loop, airSystem);
+            model.AddHydronicLoopIdToHydronicLoop(LoopTypeEnum.CondenserWater, model.AddHydronicLoop(), loop);
             int equipment = model.AddZoneHVACEquipment();
             model.SetZoneHVACEquipmentName("VAV box", equipment);
             model.SetZoneHVACEquipmentType(ZoneHVACEquipmentTypeEnum.VAVBox, equipment);
@@ -125,6 +141,14 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.Equal(ZoneHVACEquipmentTypeEnum.VAVBox, model.GetZoneHVACEquipmentType(equipment));
             Assert.True(model.GetZoneHVACEquipmentDrawVentilation(equipment));
             Assert.Equal(airSystem.ToString(), ((AimAirSystemId)model.GetZoneHVACEquipmentByID(equipment).AirSystemId[0]).AirSystemIdRef);
+
+            AimAirSystem copy = (AimAirSystem)aimAirSystem.Clone();
+            copy.Fan.FanType = FanTypeEnum.ConstantVolume;
+            Assert.Equal(FanTypeEnum.VariableVolume, aimAirSystem.Fan.FanType);
+            Assert.False(copy.IsValidPreheatCoilType || copy.IsValidHeatingCoilType);
+            AimHydronicLoop loopCopy = (AimHydronicLoop)model.GetHydronicLoopByID(loop).Clone();
+            Assert.Single(loopCopy.HydronicLoopId);
+            Assert.False(loopCopy.IsValidWaterLoopType);
         }
 
         [Fact]
@@ -151,6 +175,12 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.Equal(system.ToString(), aimLighting.LightingSystemIdRef);
             Assert.Equal(3, aimLighting.PhotometryOrientation.Position.Z);
             Assert.Equal(0.7, aimLighting.CoefficientOfUtilization.ElementValue);
+
+            AimLighting copy = (AimLighting)aimLighting.Clone();
+            copy.PhotometryOrientation.Position.Z = 9;
+            copy.CoefficientOfUtilization.ElementValue = 0.1;
+            Assert.Equal(3, aimLighting.PhotometryOrientation.Position.Z);
+            Assert.Equal(0.7, aimLighting.CoefficientOfUtilization.ElementValue);
         }
 
         [Fact]
@@ -160,6 +190,7 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             model.SetPersonInfoCity("London", person);
             int program = model.AddProgramInfoForDocumentHistory();
             model.SetProductNameForProgramInfo("AIM SDK", program);
+            model.AddProgramInfoProjectEntity("file:///model.rvt", "a1b2", AimEntityTypeEnum.File, program);
             model.SetDocumentHistoryCreatedBy(person, program);
             model.AddDocumentHistoryModifiedBy(person, program);
 
@@ -169,6 +200,10 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.Equal("AIM SDK", model.GetProgramInfoByID(program).ProductName);
             Assert.Equal(person.ToString(), history.CreatedBy.personId);
             Assert.Equal(program.ToString(), ((AimModifiedBy)history.ModifiedBy[0]).programId);
+
+            Assert.Single(((AimProgramInfo)model.GetProgramInfoByID(program).Clone()).ProjectEntityList);
+            ((AimDocumentHistory)history.Clone()).CreatedBy.personId = "other";
+            Assert.Equal(person.ToString(), history.CreatedBy.personId);
         }
     }
 }

@@ -74,6 +74,7 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.Equal(51.5, location.Latitude);
             Assert.Equal("WMO-1", location.AimStationId.ElementValue);
             Assert.Equal(35, location.AimElevation.ElementValue);
+            Assert.Equal("WMO-1", ((AimLocation)location.Clone()).AimStationId.ElementValue);
             Assert.Equal(LengthUnitEnum.Meters, model.GetLengthUnit());
             Assert.Equal(AimAreaUnitEnum.SquareMeters, model.GetAreaUnit());
             Assert.Equal(AimVolumeUnitEnum.CubicMeters, model.GetVolumeUnit());

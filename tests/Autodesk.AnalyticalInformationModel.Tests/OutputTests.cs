@@ -57,6 +57,7 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             model.SetZoneOAFlowPerPerson(8.5, FlowUnitEnum.LPerSec, zone);
             model.AddAirSystem();
             model.AddFullSizeOpeningToSurface(wall, 0.5);
+            model.SetModelLocation(0, "WMO-94767", 0, "site", -33.9, 151.2, "2000");
             string file = Path.Combine(dir, "model.xml");
             Assert.True(model.SerializeToGBXML(file));
 
@@ -82,6 +83,9 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.DoesNotContain("EmptyValue", File.ReadAllText(file));
             XElement benchSpace = root.Descendants(gb + "Space").Single(s => (string)s.Attribute("id") == "spac_" + bench.ToString("000"));
             Assert.Equal("cad-bench", (string)benchSpace.Element(gb + "CADObjectId"));
+            Assert.Equal(-33.9, (double)root.Descendants(gb + "Latitude").Single());
+            model.GetModelLocation().Latitude = 100;
+            Assert.False(model.GetModelLocation().IsValidLatitude);
 
             Assert.False(model.SerializeToGBXML(Path.Combine(dir, "no-such-dir", "model.xml")));
         }
@@ -142,10 +146,16 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             model.AddZone();
             model.AddBuildingStorey(model.GetAllAimBuildingID()[0]);
             model.SetSpaceZoneIdRef(used, east);
+            int rectangular = model.AddSurface();
+            model.SetSurfaceType(AimSurfaceTypeEnum.ExteriorWall, rectangular);
+            model.AddAdjacentSpace(east, AimSurfaceTypeEnum.ExteriorWall, rectangular);
+            model.AddSurfaceRectangularGeometry(rectangular);
 
             var warnings = model.ValidateModel();
 
             Assert.Contains(warnings, w => w.Contains("has zero volume") && w.Contains("Name=East"));
+            Assert.Single(model.GetSpaceById(east).AimSpaceBoundaryList);
+            Assert.DoesNotContain(warnings, w => w.Contains("Object reference"));
             Assert.Contains(warnings, w => w.Contains("less than four (4) bounding surfaces"));
             Assert.Contains(warnings, w => w.StartsWith("Interior surface") && w.EndsWith("must be adjacent to two spaces."));
             Assert.DoesNotContain(warnings, w => w.Contains("#1010"));

@@ -512,7 +512,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                                     foreach (AimBaseObject aimObj in space.AimSpaceBoundaryList)
                                     {
                                         AimSpaceBoundary spaceBoundary = (AimSpaceBoundary)aimObj;
-                                        AimPolyLoop shellPolyLoop = (AimPolyLoop)spaceBoundary.AimPlanarGeometry.AimPolyLoop.Clone();
+                                        AimPolyLoop shellPolyLoop = (AimPolyLoop)spaceBoundary.AimPlanarGeometry?.AimPolyLoop.Clone();
                                         if (shellPolyLoop != null)
                                         {
                                             shellPolyLoop.Parent = space.AimShellGeometry.AimClosedShell;
@@ -620,7 +620,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                         }
                     }
 
-                    if (surface.AimPlanarGeometry.AimPolyLoop.HasDuplicatePoints())
+                    if (surface.AimPlanarGeometry?.AimPolyLoop.HasDuplicatePoints() == true)
                     {
                         m_modelValidationWarnings.Add("Surface " + surfaceDesc + " has duplicate boundary vertexes.");
                     }

@@ -98,10 +98,12 @@ public class AimAirSystem : AimBaseObject
         AimAirSystem res = new AimAirSystem(this.CADObjectId);
         res.Name = this.Name;
         res.Description = this.Description;
-        res.HeatExchanger = this.HeatExchanger;
-        res.Fan = this.Fan;
+        res.HeatExchanger = (AimHeatExchanger)this.HeatExchanger?.Clone();
+        res.Fan = (AimFan)this.Fan?.Clone();
         res.PreheatCoilType = this.PreheatCoilType;
         res.HeatingCoilType = this.HeatingCoilType;
+        res.IsValidPreheatCoilType = this.IsValidPreheatCoilType;
+        res.IsValidHeatingCoilType = this.IsValidHeatingCoilType;
         res.CoolingCoilType = this.CoolingCoilType;
 
         foreach (AimHydronicLoopId w in m_waterLoopIds)

@@ -129,6 +129,12 @@ public class AimHydronicLoop : AimBaseObject
         res.Name = this.Name;
         res.Description = this.Description;
         res.ChillerType = this.ChillerType;
+        res.IsValidWaterLoopType = this.IsValidWaterLoopType;
+        res.IsValidFluidType = this.IsValidFluidType;
+        foreach (AimHydronicLoopId h in m_HydronicLoopId)
+        {
+            res.m_HydronicLoopId.Add((AimHydronicLoopId)h.Clone());
+        }
         foreach (AimAnalysisParameter p in m_analysisParameters)
         {
             res.m_analysisParameters.Add((AimAnalysisParameter)p.Clone());

@@ -52,7 +52,9 @@ public class AimYearSchedule : AimBaseObject
             Description = this.Description,
             m_BeginDate = this.m_BeginDate,
             m_EndDate = this.m_EndDate,
-            m_weekScheduleId = this.m_weekScheduleId,
+            m_IsValidBeginDate = this.m_IsValidBeginDate,
+            m_IsValidEndDate = this.m_IsValidEndDate,
+            m_weekScheduleId = (AimWeekScheduleId)this.m_weekScheduleId?.Clone(),
             IsValidElement = this.IsValidElement
         };
     }

@@ -127,6 +127,8 @@ namespace Autodesk.AnalyticalInformationModel.Model
             {
                 newObj.m_OAFlowPerZone = (AimOAFlowPerZone)this.m_OAFlowPerZone.Clone();
             }
+            newObj.m_DesignHeatT = (AimDesignHeatT)this.m_DesignHeatT?.Clone();
+            newObj.m_DesignCoolT = (AimDesignCoolT)this.m_DesignCoolT?.Clone();
             newObj.DesignHeatRH = DesignHeatRH;
             newObj.DesignCoolRH = DesignCoolRH;
             foreach (AimZoneHVACEquipmentId element in this.m_ZoneHVACEquipmentId)

@@ -32,6 +32,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
             clone.m_Unit = m_Unit;
             clone.m_IsValidUnit = m_IsValidUnit;
             clone.m_ElementValue = m_ElementValue;
+            clone.IsValidElement = IsValidElement;
             return clone;
         }
 

@@ -26,10 +26,10 @@ namespace Autodesk.AnalyticalInformationModel.Model
         public override object Clone()
         {
             var clone = new AimPhotometryOrientation(CADObjectId);
-            clone.m_Position = m_Position;
-            clone.m_X_axis = m_X_axis;
-            clone.m_Y_axis = m_Y_axis;
-            clone.m_Z_axis = m_Z_axis;
+            clone.m_Position = (AimCartesianPoint)m_Position?.Clone();
+            clone.m_X_axis = (AimCartesianPoint)m_X_axis?.Clone();
+            clone.m_Y_axis = (AimCartesianPoint)m_Y_axis?.Clone();
+            clone.m_Z_axis = (AimCartesianPoint)m_Z_axis?.Clone();
 
 
             return clone;

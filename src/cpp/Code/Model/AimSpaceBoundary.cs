@@ -55,6 +55,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
                 m_AimPlanarGeometry = null,
                 m_SurfaceBoundaryType = this.m_SurfaceBoundaryType,
                 m_SurfaceConstructionIdRef = this.m_SurfaceConstructionIdRef,
+                m_SurfaceAdjacentSpaceIdRef = this.m_SurfaceAdjacentSpaceIdRef,
                 IsValidElement = this.IsValidElement
             };
             if (m_AimPlanarGeometry != null)

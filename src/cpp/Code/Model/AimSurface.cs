@@ -61,6 +61,8 @@ namespace Autodesk.AnalyticalInformationModel.Model
         {
             AimSurface surface = new(CADObjectId)
             {
+                m_name = this.m_name,
+                m_description = this.m_description,
                 m_AimSurfaceType = this.m_AimSurfaceType,
                 m_AimConstructionIdRef = this.m_AimConstructionIdRef,
                 m_IsValidAimConstructionIdRef = this.m_IsValidAimConstructionIdRef,
@@ -366,7 +368,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
         {
             AimSpaceBoundary aimSpaceBoundary = new()
             {
-                AimPlanarGeometry = (AimPlanarGeometry)this.AimPlanarGeometry.Clone(),
+                AimPlanarGeometry = (AimPlanarGeometry)this.AimPlanarGeometry?.Clone(),
                 SurfaceBoundaryType = this.AimSurfaceType
             };
             if (this.AimAdjacentSpaceIdList != null)
