@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using Autodesk.AnalyticalInformationModel;
 using Autodesk.AnalyticalInformationModel.Exception;
@@ -37,6 +38,11 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.Equal(3, Conversions.stringToInt("spac_003"));
             Assert.True(Conversions.booleanFromString(" true ", WhitespaceRule.Collapse));
             Assert.False(Conversions.booleanFromString(" true ", WhitespaceRule.Preserve));
+            Assert.True(Conversions.booleanFromString(Conversions.booleanToString(true), WhitespaceRule.Collapse));
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            Assert.Equal(12.5, Conversions.stringToDouble("12.5"));
+            CultureInfo.CurrentCulture = culture;
             Assert.Equal(107.639, Conversions.GetElemValueInImperialUnits(10, AimAreaUnitEnum.SquareMeters), 3);
             Assert.Equal(35.3147, Conversions.GetElemValueInImperialUnits(1, AimVolumeUnitEnum.CubicMeters), 4);
             Assert.False(Conversions.LessThan(1.0, 1.01));

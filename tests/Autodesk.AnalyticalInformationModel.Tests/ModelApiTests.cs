@@ -32,6 +32,15 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.True(model.RemoveElementByElementId(building));
             Assert.False(model.RemoveElementByElementId(building));
 
+            // dispose leaves the referred lists of its parts and disposes the children whose parent it is
+            model.SetModelLocation(0, "WMO-1", 0, "site", 51.5, 0, "SW1");
+            AimLocation location = model.GetModelLocation();
+            location.Parent = model.AimCampus;
+            location.AimStationId.ReferredList.Add(location);
+            model.AimCampus.dispose();
+            Assert.DoesNotContain(model.AimCampus, location.ReferredList);
+            Assert.DoesNotContain(location, location.AimStationId.ReferredList);
+
             int other = model.AddBuilding();
             model.Clear();
             Assert.Null(model.GetElementByElementId(other));

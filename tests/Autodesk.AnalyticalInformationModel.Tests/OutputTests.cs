@@ -245,6 +245,7 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             var errors = model.ValidateGBXML(Data("rooms-broken.xml"), "http://example.org/rooms", Data("rooms.xsd"));
             Assert.Equal(2, errors.Count);
             Assert.Contains(errors, e => e.Contains("'name'"));
+            Assert.NotEmpty(model.ValidateGBXML(Path.Combine(dir, "missing.xml"), "http://example.org/rooms", Data("rooms.xsd")));
         }
     }
 }

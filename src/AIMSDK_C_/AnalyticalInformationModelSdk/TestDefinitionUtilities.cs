@@ -108,7 +108,7 @@ namespace Autodesk.AnalyticalInformationModel
             {
                 try
                 {
-                    fs1 = new FileStream(fileName1, FileMode.Open);
+                    fs1 = new FileStream(fileName1, FileMode.Open, FileAccess.Read);
                 }
                 catch (FileNotFoundException e)
                 {
@@ -117,7 +117,7 @@ namespace Autodesk.AnalyticalInformationModel
                 }
                 try
                 {
-                    fs2 = new FileStream(fileName2, FileMode.Open);
+                    fs2 = new FileStream(fileName2, FileMode.Open, FileAccess.Read);
                 }
                 catch (FileNotFoundException e)
                 {
@@ -196,6 +196,12 @@ namespace Autodesk.AnalyticalInformationModel
                 }
             }
 
+            // the lines that only the longer file has
+            for (int i = nLines1; i < Math.Max(lsFileOneContents.Count, lsFileTwoContents.Count); i++)
+            {
+                lsResults.Add(i < lsFileOneContents.Count ? "1: " + lsFileOneContents[i] : "2: " + lsFileTwoContents[i]);
+            }
+
             return lsResults.Count;
         }
 
@@ -229,6 +235,12 @@ namespace Autodesk.AnalyticalInformationModel
                     lsResults.Add("1: " + lsFileOneContents[i]);
                     lsResults.Add("2: " + lsFileTwoContents[i]);
                 }
+            }
+
+            // the lines that only the longer file has
+            for (int i = nLines1; i < Math.Max(lsFileOneContents.Count, lsFileTwoContents.Count); i++)
+            {
+                lsResults.Add(i < lsFileOneContents.Count ? "1: " + lsFileOneContents[i] : "2: " + lsFileTwoContents[i]);
             }
 
             return lsResults.Count;

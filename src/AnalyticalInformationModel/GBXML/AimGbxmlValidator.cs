@@ -46,6 +46,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
             catch (System.Exception e)
             {
                 Console.WriteLine(e.Message);
+                m_schemaValidationErrors.Add(e.Message);
             }
 
             return m_schemaValidationErrors;

@@ -360,15 +360,15 @@ namespace Autodesk.AnalyticalInformationModel.Model
 						PropertyInfo[] prop = obj.GetType().GetProperties();
 						for (int j = 0; j < prop.Length; j++) {
 
-							if (prop[j].Name == "Parent" && prop[j].GetValue(propInfo[i], null).Equals(this)) {
-								prop[j].GetType()
-									   .InvokeMember("dispose", BindingFlags.Public | BindingFlags.CreateInstance,
-													 null, prop[j], null);
+							if (prop[j].Name == "Parent" && this.Equals(prop[j].GetValue(obj, null))) {
+								obj.GetType()
+									   .InvokeMember("dispose", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod,
+													 null, obj, null);
 							} else if (prop[j].Name == "ReferredList") {
-								List<AimBaseObject> AimBaseObjList = (System.Collections.Generic.List<AimBaseObject>)prop[j].GetValue(propInfo[i], null);
+								List<AimBaseObject> AimBaseObjList = (System.Collections.Generic.List<AimBaseObject>)prop[j].GetValue(obj, null);
 								if (AimBaseObjList.Contains(this))
 									AimBaseObjList.Remove(this);
-								prop[j].SetValue(propInfo[i], AimBaseObjList, null);
+								prop[j].SetValue(obj, AimBaseObjList, null);
 							}
 						}
 					}

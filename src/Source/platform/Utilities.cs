@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Autodesk.AnalyticalInformationModel.Model;
 using static Autodesk.AnalyticalInformationModel.Model.AimEnumerations;
 using static Autodesk.AnalyticalInformationModel.Utilities.WhitespaceUtils;
@@ -50,7 +51,7 @@ namespace Autodesk.AnalyticalInformationModel.Utilities
         }
 
 		public static string booleanToString(bool val) {
-			return val.ToString();
+			return val ? "true" : "false";
 		}
 
 		public static double stringToDouble(string s) {
@@ -72,7 +73,7 @@ namespace Autodesk.AnalyticalInformationModel.Utilities
 
 			temp += "\0";
 			if (found) {
-				_ = double.TryParse(temp, out number);
+				_ = double.TryParse(temp, CultureInfo.InvariantCulture, out number);
 			}
 
 			return number;
