@@ -96,11 +96,11 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void AddAnalysisParameterToSpace(string name, string description, bool value, int spaceId)
         {
-            AddAPIJournal("AddAnalysisParameterToSpace", new object[] { name, description, value });
+            AddAPIJournal("AddAnalysisParameterToSpace", new object[] { name, description, value, spaceId });
             AimAnalysisParameter analysisParameter = new AimAnalysisParameter();
             analysisParameter.Name = name;
             analysisParameter.Description = description;
-            analysisParameter.Value = value.ToString();
+            analysisParameter.Value = Utilities.Conversions.booleanToString(value);
             analysisParameter.Type = "xs:boolean";
             AimSpace aimSpace = GetSpaceById(spaceId);
             aimSpace.AnalysisParameters.Add(analysisParameter);
@@ -108,11 +108,11 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void AddAnalysisParameterToSpace(string name, string description, int value, int spaceId)
         {
-            AddAPIJournal("AddAnalysisParameterToSpace", new object[] { name, description, value });
+            AddAPIJournal("AddAnalysisParameterToSpace", new object[] { name, description, value, spaceId });
             AimAnalysisParameter analysisParameter = new AimAnalysisParameter();
             analysisParameter.Name = name;
             analysisParameter.Description = description;
-            analysisParameter.Value = value.ToString();
+            analysisParameter.Value = value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             analysisParameter.Type = "xs:integer";
             AimSpace aimSpace = GetSpaceById(spaceId);
             aimSpace.AnalysisParameters.Add(analysisParameter);
@@ -120,7 +120,7 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void AddAnalysisParameterToSpace(string name, string description, string value, int spaceId)
         {
-            AddAPIJournal("AddAnalysisParameterToSpace", new object[] { name, description, value });
+            AddAPIJournal("AddAnalysisParameterToSpace", new object[] { name, description, value, spaceId });
             AimAnalysisParameter analysisParameter = new AimAnalysisParameter();
             analysisParameter.Name = name;
             analysisParameter.Description = description;
@@ -132,11 +132,11 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void AddAnalysisParameterToSpace(string name, string description, double value, string unit, int spaceId)
         {
-            AddAPIJournal("AddAnalysisParameterToSpace", new object[] { name, description, value, unit });
+            AddAPIJournal("AddAnalysisParameterToSpace", new object[] { name, description, value, unit, spaceId });
             AimAnalysisParameter analysisParameter = new AimAnalysisParameter();
             analysisParameter.Name = name;
             analysisParameter.Description = description;
-            analysisParameter.Value = value.ToString();
+            analysisParameter.Value = value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             analysisParameter.Type = "xs:decimal";
             analysisParameter.Unit = unit;
             AimSpace aimSpace = GetSpaceById(spaceId);

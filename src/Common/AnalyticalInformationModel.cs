@@ -167,7 +167,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         public void AddConstructionAbsorptance(double value, UnitlessUnitEnum unit, AimAbsorptanceUnitEnum type, int aimConstructionID)
         {
-            AddAPIJournal("AddConstructionAbsorptance", new object[] { value, unit, type });
+            AddAPIJournal("AddConstructionAbsorptance", new object[] { value, unit, type, aimConstructionID });
             AimAbsorptance aimAbsorptance = new AimAbsorptance();
 
             aimAbsorptance.ElementValue = value;
@@ -182,7 +182,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         public void AddConstructionReflectance(double value, UnitlessUnitEnum unit, AimReflectanceTypeEnum type, int aimConstructionID)
         {
-            AddAPIJournal("AddConstructionReflectance", new object[] { value, unit, type });
+            AddAPIJournal("AddConstructionReflectance", new object[] { value, unit, type, aimConstructionID });
             AimReflectance aimReflectance = new AimReflectance();
 
             aimReflectance.ElementValue = value;
@@ -197,7 +197,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         public void AddConstructionTransmittance(double value, UnitlessUnitEnum unit, RadiationWavelengthTypeEnum type, SurfaceDescriptionEnum surfaceType, int aimConstructionID)
         {
-            AddAPIJournal("AddConstructionTransmittance", new object[] { value, unit, type, surfaceType });
+            AddAPIJournal("AddConstructionTransmittance", new object[] { value, unit, type, surfaceType, aimConstructionID });
             AimTransmittance aimTransmittance = new AimTransmittance();
 
             aimTransmittance.ElementValue = value;
@@ -213,7 +213,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         public void AddConstructionEmittance(double value, UnitlessUnitEnum unit, AimEmittanceTypeEnum type, int aimConstructionID)
         {
-            AddAPIJournal("AddConstructionEmittance", new object[] { value, unit, type });
+            AddAPIJournal("AddConstructionEmittance", new object[] { value, unit, type, aimConstructionID });
             AimEmittance aimEmittance = new AimEmittance();
 
             aimEmittance.ElementValue = value;
@@ -332,7 +332,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         public void AddLayerMaterial(int aimMaterialID, double percentOfLayer, int aimLayerID)
         {
-            AddAPIJournal("AddLayerMaterial", new object[] { aimLayerID, aimMaterialID });
+            AddAPIJournal("AddLayerMaterial", new object[] { aimMaterialID, percentOfLayer, aimLayerID });
 
             int id = GetMaterialByID(aimMaterialID).Id;
 
@@ -349,7 +349,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         public void AddLayerMaterial(int aimMaterialID, int aimLayerID)
         {
-            AddAPIJournal("AddLayerMaterial", new object[] { aimLayerID, aimMaterialID });
+            AddAPIJournal("AddLayerMaterial", new object[] { aimMaterialID, aimLayerID });
 
             int id = GetMaterialByID(aimMaterialID).Id;
 
@@ -680,7 +680,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         public void AddWindowTypeSolarHeatGainCoeff(double value, double? solarIncidentAngle, UnitlessUnitEnum unit, int aimWindowTypeID)
         {
-            AddAPIJournal("AddWindowTypeSolarHeatGainCoeff", new object[] { value, solarIncidentAngle, unit });
+            AddAPIJournal("AddWindowTypeSolarHeatGainCoeff", new object[] { value, solarIncidentAngle, unit, aimWindowTypeID });
             AimSolarHeatGainCoeff aimSolarHeatGainCoeff = new AimSolarHeatGainCoeff();
 
             aimSolarHeatGainCoeff.ElementValue = value;
@@ -703,7 +703,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         public void AddWindowTypeReflectance(double value, UnitlessUnitEnum unit, AimReflectanceTypeEnum type, int aimWindowTypeID)
         {
-            AddAPIJournal("AddWindowTypeReflectance", new object[] { value, unit, type });
+            AddAPIJournal("AddWindowTypeReflectance", new object[] { value, unit, type, aimWindowTypeID });
             AimReflectance aimReflectance = new AimReflectance();
 
             aimReflectance.ElementValue = value;
@@ -718,7 +718,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         public void AddWindowTypeTransmittance(double value, UnitlessUnitEnum unit, RadiationWavelengthTypeEnum type, SurfaceDescriptionEnum surfaceType, int aimWindowTypeID)
         {
-            AddAPIJournal("AddWindowTypeTransmittance", new object[] { value, unit, type, surfaceType });
+            AddAPIJournal("AddWindowTypeTransmittance", new object[] { value, unit, type, surfaceType, aimWindowTypeID });
             AimTransmittance aimTransmittance = new AimTransmittance();
 
             aimTransmittance.ElementValue = value;
@@ -734,7 +734,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         public void AddWindowTypeEmittance(double value, UnitlessUnitEnum unit, AimEmittanceTypeEnum type, int aimWindowTypeID)
         {
-            AddAPIJournal("AddWindowTypeEmittance", new object[] { value, unit, type });
+            AddAPIJournal("AddWindowTypeEmittance", new object[] { value, unit, type, aimWindowTypeID });
             AimEmittance aimEmittance = new AimEmittance();
 
             aimEmittance.ElementValue = value;
@@ -762,7 +762,7 @@ namespace Autodesk.AnalyticalInformationModel
 
             AddScheduleYearSchedule(beginYear, beginMonth, beginDay, endYear, endMonth, endDay, aimWeekScheduleId, aimSchedule.Id);
                 
-            JournalMethodWithReturnParameter("AddSchedule", aimSchedule.Id);
+            JournalMethodWithReturnParameter("AddSchedule", aimSchedule.Id, scheduleType, beginYear, beginMonth, beginDay, endYear, endMonth, endDay, aimWeekScheduleId);
 
             return aimSchedule.Id;
         }

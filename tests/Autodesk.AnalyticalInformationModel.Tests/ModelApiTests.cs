@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
 using Autodesk.AnalyticalInformationModel.Exception;
 using Autodesk.AnalyticalInformationModel.Model;
 using Xunit;
@@ -105,6 +107,23 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             model.SetSpaceName("Office \"A\"", space);
             model.SetSpaceConditionType(ConditionTypeEnum.Heated, space);
             model.SetSpaceArea(12.5, space);
+            int material = model.AddMaterial(), layer = model.AddLayer(), construction = model.AddConstruction();
+            model.AddLayerMaterial(material, layer);
+            model.AddLayerMaterial(material, 50, layer);
+            model.AddConstructionAbsorptance(0.7, UnitlessUnitEnum.Fraction, AimAbsorptanceUnitEnum.IntSolar, construction);
+            model.AddConstructionReflectance(0.3, UnitlessUnitEnum.Fraction, AimReflectanceTypeEnum.IntSolar, construction);
+            model.AddConstructionTransmittance(0.1, UnitlessUnitEnum.Fraction, RadiationWavelengthTypeEnum.Solar, SurfaceDescriptionEnum.Both, construction);
+            model.AddConstructionEmittance(0.9, UnitlessUnitEnum.Fraction, AimEmittanceTypeEnum.IntIR, construction);
+            int windowType = model.AddWindowType();
+            model.AddWindowTypeSolarHeatGainCoeff(0.4, 0, UnitlessUnitEnum.Fraction, windowType);
+            model.AddWindowTypeReflectance(0.3, UnitlessUnitEnum.Fraction, AimReflectanceTypeEnum.IntSolar, windowType);
+            model.AddWindowTypeTransmittance(0.6, UnitlessUnitEnum.Fraction, RadiationWavelengthTypeEnum.Solar, SurfaceDescriptionEnum.Both, windowType);
+            model.AddWindowTypeEmittance(0.8, UnitlessUnitEnum.Fraction, AimEmittanceTypeEnum.IntIR, windowType);
+            model.AddAnalysisParameterToSpace("lit", "", true, space);
+            model.AddAnalysisParameterToAirSystem("fans", "", 2, model.AddAirSystem());
+            int week = model.AddWeekSchedule(ScheduleTypeEnum.Fraction, AimDayTypeEnum.All, model.AddDaySchedule(ScheduleTypeEnum.Fraction));
+            model.AddSchedule(ScheduleTypeEnum.Fraction, 2026, 1, 1, 2026, 12, 31, week);
+            int zone = model.AddZone("zone-cad");
             model.SetDebugMode(false, null);
             model.SetSpaceName("not journaled", space);
 
@@ -116,6 +135,16 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.Contains("SetSpaceArea(12.5, " + space + ");", lines);
             Assert.Contains(lines, line => line.StartsWith("// GetSpaceById"));
             Assert.DoesNotContain(lines, line => line.Contains("not journaled"));
+            Assert.Contains("AddLayerMaterial(" + material + ", " + layer + ");", lines);
+            Assert.Contains("AddZone(\"zone-cad\"); // returns " + zone, lines);
+            // every call is written with as many arguments as a method of that name takes (a bare return noted aside)
+            foreach (string line in lines.Where(line => !line.StartsWith("//") && !line.Contains("(); // returns")))
+            {
+                string name = line.Substring(0, line.IndexOf('('));
+                string arguments = Regex.Replace(line.Substring(name.Length + 1, line.IndexOf(");") - name.Length - 1), "\"(\\\\.|[^\"\\\\])*\"", "s");
+                int count = arguments.Length == 0 ? 0 : arguments.Split(',').Length;
+                Assert.True(typeof(AnalyticalInformationModel).GetMethods().Any(m => m.Name == name && m.GetParameters().Length == count), line);
+            }
             File.Delete(journal);
         }
 

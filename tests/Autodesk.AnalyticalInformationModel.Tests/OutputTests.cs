@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
@@ -56,7 +57,12 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             int zone = model.AddZone();
             model.SetZoneOAFlowPerPerson(8.5, FlowUnitEnum.LPerSec, zone);
             model.AddAirSystem();
-            model.AddFullSizeOpeningToSurface(wall, 0.5);
+            model.AddOpeningEmittance(0.9, model.AddFullSizeOpeningToSurface(wall, 0.5));
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            model.AddAnalysisParameterToBuilding("daylit", "", true, model.GetAllAimBuildingID()[0]);
+            model.AddAnalysisParameterToBuilding("height", "", 2.5, "m", model.GetAllAimBuildingID()[0]);
+            CultureInfo.CurrentCulture = culture;
             model.SetModelLocation(0, "WMO-94767", 0, "site", -33.9, 151.2, "2000");
             string file = Path.Combine(dir, "model.xml");
             Assert.True(model.SerializeToGBXML(file));
@@ -84,6 +90,8 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             XElement benchSpace = root.Descendants(gb + "Space").Single(s => (string)s.Attribute("id") == "spac_" + bench.ToString("000"));
             Assert.Equal("cad-bench", (string)benchSpace.Element(gb + "CADObjectId"));
             Assert.Equal(-33.9, (double)root.Descendants(gb + "Latitude").Single());
+            Assert.Equal("0.9", root.Descendants(gb + "Emittance").Single().Value);
+            Assert.Equal(new[] { "true", "2.5" }, root.Descendants(gb + "ParameterValue").Select(v => v.Value));
             model.GetModelLocation().Latitude = 100;
             Assert.False(model.GetModelLocation().IsValidLatitude);
 

@@ -160,7 +160,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// <returns>No return.</returns>
         public void AddHydronicLoopIdToZoneEquipment(LoopTypeEnum loopType, int hydronicLoopId, int aimZoneEquipmentId)
         {
-            AddAPIJournal("AddHydronicLoopIdToZoneEquipment", hydronicLoopId, aimZoneEquipmentId);
+            AddAPIJournal("AddHydronicLoopIdToZoneEquipment", loopType, hydronicLoopId, aimZoneEquipmentId);
             // Add a WaterLoopId with id
             AimHydronicLoopId hydronicLoopIdObj = new AimHydronicLoopId();
             hydronicLoopIdObj.LoopType = loopType;
@@ -180,12 +180,12 @@ namespace Autodesk.AnalyticalInformationModel
         /// <returns>No return.</returns>
         public void AddAnalysisParameterToZoneHVACEquipment(string name, string description, bool value, int zoneHVACEquipmentId)
         {
-            AddAPIJournal("AddAnalysisParameterToZoneHVACEquipment", name, description, value);
+            AddAPIJournal("AddAnalysisParameterToZoneHVACEquipment", name, description, value, zoneHVACEquipmentId);
             // Add a AnalysisParameter with id
             AimAnalysisParameter analysisParameterObj = new AimAnalysisParameter();
             analysisParameterObj.Name = name;
             analysisParameterObj.Description = description;
-            analysisParameterObj.Value = value.ToString();
+            analysisParameterObj.Value = Utilities.Conversions.booleanToString(value);
             analysisParameterObj.Type = "xs:boolean";
             // Add AnalysisParameterObj to zoneEquipment
             AimZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(zoneHVACEquipmentId);
@@ -202,12 +202,12 @@ namespace Autodesk.AnalyticalInformationModel
         /// <returns>No return.</returns>
         public void AddAnalysisParameterToZoneHVACEquipment(string name, string description, int value, int zoneHVACEquipmentId)
         {
-            AddAPIJournal("AddAnalysisParameterToZoneHVACEquipment", name, description, value);
+            AddAPIJournal("AddAnalysisParameterToZoneHVACEquipment", name, description, value, zoneHVACEquipmentId);
             // Add a AnalysisParameter with id
             AimAnalysisParameter analysisParameterObj = new AimAnalysisParameter();
             analysisParameterObj.Name = name;
             analysisParameterObj.Description = description;
-            analysisParameterObj.Value = value.ToString();
+            analysisParameterObj.Value = value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             analysisParameterObj.Type = "xs:integer";
             // Add AnalysisParameterObj to zoneEquipment
             AimZoneHVACEquipment zoneHVACEquipment = GetZoneHVACEquipmentByID(zoneHVACEquipmentId);
@@ -224,7 +224,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// <returns>No return.</returns>
         public void AddAnalysisParameterToZoneHVACEquipment(string name, string description, string value, int zoneHVACEquipmentId)
         {
-            AddAPIJournal("AddAnalysisParameterToZoneHVACEquipment", name, description, value);
+            AddAPIJournal("AddAnalysisParameterToZoneHVACEquipment", name, description, value, zoneHVACEquipmentId);
             // Add a AnalysisParameter with id
             AimAnalysisParameter analysisParameterObj = new AimAnalysisParameter();
             analysisParameterObj.Name = name;
@@ -247,12 +247,12 @@ namespace Autodesk.AnalyticalInformationModel
         /// <returns>No return.</returns>
         public void AddAnalysisParameterToZoneHVACEquipment(string name, string description, double value, string unit, int zoneHVACEquipmentId)
         {
-            AddAPIJournal("AddAnalysisParameterToZoneHVACEquipment", name, description, value, unit);
+            AddAPIJournal("AddAnalysisParameterToZoneHVACEquipment", name, description, value, unit, zoneHVACEquipmentId);
             // Add a AnalysisParameter with id
             AimAnalysisParameter analysisParameterObj = new AimAnalysisParameter();
             analysisParameterObj.Name = name;
             analysisParameterObj.Description = description;
-            analysisParameterObj.Value = value.ToString();
+            analysisParameterObj.Value = value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             analysisParameterObj.Type = "xs:decimal";
             analysisParameterObj.Unit = unit;
             // Add AnalysisParameterObj to zoneEquipment
@@ -389,7 +389,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// <returns>No return.</returns>
         public void AddHydronicLoopIdToAirSystem(LoopTypeEnum loopType, CoilTypeEnum coilType, int waterLoopId, int airSystemId)
         {
-            AddAPIJournal("AddHydronicLoopIdToAirSystem", waterLoopId, airSystemId);
+            AddAPIJournal("AddHydronicLoopIdToAirSystem", loopType, coilType, waterLoopId, airSystemId);
             // Add a WaterLoopId with id
             AimHydronicLoopId hydronicLoopIdObj = new AimHydronicLoopId();
             hydronicLoopIdObj.LoopType = loopType;
@@ -409,12 +409,12 @@ namespace Autodesk.AnalyticalInformationModel
         /// <returns>No return.</returns>
         public void AddAnalysisParameterToAirSystem(string name, string description, bool value, int airSystemId)
         {
-            AddAPIJournal("AddAnalysisParameterToAirSystem", name, description, value);
+            AddAPIJournal("AddAnalysisParameterToAirSystem", name, description, value, airSystemId);
             // Add a AnalysisParameter with id
             AimAnalysisParameter analysisParameterObj = new AimAnalysisParameter();
             analysisParameterObj.Name = name;
             analysisParameterObj.Description = description;
-            analysisParameterObj.Value = value.ToString();
+            analysisParameterObj.Value = Utilities.Conversions.booleanToString(value);
             analysisParameterObj.Type = "xs:boolean";
             // Add AnalysisParameterObj to airSystem
             GetAirSystemByID(airSystemId).AnalysisParameters.Add(analysisParameterObj);
@@ -430,12 +430,12 @@ namespace Autodesk.AnalyticalInformationModel
         /// <returns>No return.</returns>
         public void AddAnalysisParameterToAirSystem(string name, string description, int value, int airSystemId)
         {
-            AddAPIJournal("AddAnalysisParameterToAirSystem", name, description, value);
+            AddAPIJournal("AddAnalysisParameterToAirSystem", name, description, value, airSystemId);
             // Add a AnalysisParameter with id
             AimAnalysisParameter analysisParameterObj = new AimAnalysisParameter();
             analysisParameterObj.Name = name;
             analysisParameterObj.Description = description;
-            analysisParameterObj.Value = value.ToString();
+            analysisParameterObj.Value = value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             analysisParameterObj.Type = "xs:integer";
             // Add AnalysisParameterObj to airSystem
             GetAirSystemByID(airSystemId).AnalysisParameters.Add(analysisParameterObj);
@@ -451,7 +451,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// <returns>No return.</returns>
         public void AddAnalysisParameterToAirSystem(string name, string description, string value, int airSystemId)
         {
-            AddAPIJournal("AddAnalysisParameterToAirSystem", name, description, value);
+            AddAPIJournal("AddAnalysisParameterToAirSystem", name, description, value, airSystemId);
             // Add a AnalysisParameter with id
             AimAnalysisParameter analysisParameterObj = new AimAnalysisParameter();
             analysisParameterObj.Name = name;
@@ -473,12 +473,12 @@ namespace Autodesk.AnalyticalInformationModel
         /// <returns>No return.</returns>
         public void AddAnalysisParameterToAirSystem(string name, string description, double value, string unit, int airSystemId)
         {
-            AddAPIJournal("AddAnalysisParameterToAirSystem", name, description, value, unit);
+            AddAPIJournal("AddAnalysisParameterToAirSystem", name, description, value, unit, airSystemId);
             // Add a AnalysisParameter with id
             AimAnalysisParameter analysisParameterObj = new AimAnalysisParameter();
             analysisParameterObj.Name = name;
             analysisParameterObj.Description = description;
-            analysisParameterObj.Value = value.ToString();
+            analysisParameterObj.Value = value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             analysisParameterObj.Type = "xs:decimal";
             analysisParameterObj.Unit = unit;
             // Add AnalysisParameterObj to airSystem
@@ -568,7 +568,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// <returns>No return.</returns>
         public void SetHydronicLoopName(string name, int aimId)
         {
-            AddAPIJournal("SetHydronicLoopame", name, aimId);
+            AddAPIJournal("SetHydronicLoopName", name, aimId);
             GetHydronicLoopByID(aimId).Name = name;
         }
 
@@ -581,7 +581,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// <returns>No return.</returns>
         public void AddHydronicLoopIdToHydronicLoop(LoopTypeEnum loopType, int waterLoopId, int parentWaterLoopId)
         {
-            AddAPIJournal("SetHydronicLoopHydronicLoopId", waterLoopId, parentWaterLoopId);
+            AddAPIJournal("AddHydronicLoopIdToHydronicLoop", loopType, waterLoopId, parentWaterLoopId);
             // Add a HydronicLoopId with id
             AimHydronicLoopId HydronicLoopIdObj = new AimHydronicLoopId();
             HydronicLoopIdObj.LoopType = loopType;
@@ -600,12 +600,12 @@ namespace Autodesk.AnalyticalInformationModel
         /// <returns>No return.</returns>
         public void AddAnalysisParameterToHydronicLoop(string name, string description, bool value, int waterLoopId)
         {
-            AddAPIJournal("AddAnalysisParameterToHydronicLoop", name, description, value);
+            AddAPIJournal("AddAnalysisParameterToHydronicLoop", name, description, value, waterLoopId);
             // Add a AnalysisParameter with id
             AimAnalysisParameter analysisParameterObj = new AimAnalysisParameter();
             analysisParameterObj.Name = name;
             analysisParameterObj.Description = description;
-            analysisParameterObj.Value = value.ToString();
+            analysisParameterObj.Value = Utilities.Conversions.booleanToString(value);
             analysisParameterObj.Type = "xs:boolean";
             // Add AnalysisParameterObj to hydroniLoop
             GetHydronicLoopByID(waterLoopId).AnalysisParameters.Add(analysisParameterObj);
@@ -621,12 +621,12 @@ namespace Autodesk.AnalyticalInformationModel
         /// <returns>No return.</returns>
         public void AddAnalysisParameterToHydronicLoop(string name, string description, int value, int waterLoopId)
         {
-            AddAPIJournal("AddAnalysisParameterToHydronicLoop", name, description, value);
+            AddAPIJournal("AddAnalysisParameterToHydronicLoop", name, description, value, waterLoopId);
             // Add a AnalysisParameter with id
             AimAnalysisParameter analysisParameterObj = new AimAnalysisParameter();
             analysisParameterObj.Name = name;
             analysisParameterObj.Description = description;
-            analysisParameterObj.Value = value.ToString();
+            analysisParameterObj.Value = value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             analysisParameterObj.Type = "xs:integer";
             // Add AnalysisParameterObj to hydroniLoop
             GetHydronicLoopByID(waterLoopId).AnalysisParameters.Add(analysisParameterObj);
@@ -642,7 +642,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// <returns>No return.</returns>
         public void AddAnalysisParameterToHydronicLoop(string name, string description, string value, int waterLoopId)
         {
-            AddAPIJournal("AddAnalysisParameterToHydronicLoop", name, description, value);
+            AddAPIJournal("AddAnalysisParameterToHydronicLoop", name, description, value, waterLoopId);
             // Add a AnalysisParameter with id
             AimAnalysisParameter analysisParameterObj = new AimAnalysisParameter();
             analysisParameterObj.Name = name;
@@ -664,12 +664,12 @@ namespace Autodesk.AnalyticalInformationModel
         /// <returns>No return.</returns>
         public void AddAnalysisParameterToHydronicLoop(string name, string description, double value, string unit, int waterLoopId)
         {
-            AddAPIJournal("AddAnalysisParameterToHydronicLoop", name, description, value, unit);
+            AddAPIJournal("AddAnalysisParameterToHydronicLoop", name, description, value, unit, waterLoopId);
             // Add a AnalysisParameter with id
             AimAnalysisParameter analysisParameterObj = new AimAnalysisParameter();
             analysisParameterObj.Name = name;
             analysisParameterObj.Description = description;
-            analysisParameterObj.Value = value.ToString();
+            analysisParameterObj.Value = value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             analysisParameterObj.Type = "xs:decimal";
             analysisParameterObj.Unit = unit;
             // Add AnalysisParameterObj to hydroniLoop

@@ -497,7 +497,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         /// <param name="aimOpeningId"> AimOpening Id</param>
         /// <returns> AimEmittance</returns>
-        public int AddOpeningEmittance(int aimEmittanceValue, int aimOpeningId)
+        public int AddOpeningEmittance(double aimEmittanceValue, int aimOpeningId)
         {
                 AimEmittance aimEmittance = new AimEmittance();
                 aimEmittance.ElementValue = aimEmittanceValue;
@@ -658,7 +658,7 @@ namespace Autodesk.AnalyticalInformationModel
             }
             AimPersonInfo personInfo = new AimPersonInfo(firstName, lastName);
             m_AimDocumentHistory.PersonInfo.Add(personInfo);
-            JournalMethodWithReturnParameter("AddDocumentHistoryPersonInfo", personInfo.Id);
+            JournalMethodWithReturnParameter("AddDocumentHistoryPersonInfo", personInfo.Id, firstName, lastName);
             return personInfo.Id;
         }
 
@@ -872,7 +872,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="type"> the type for the AimProgramInfo ProjectEntity</param>  
         public void AddProgramInfoProjectEntity(string   uri, string  guid, AimEnumerations.AimEntityTypeEnum type, int aimProgramInfoID)
         {
-            AddAPIJournal("AddProgramInfoProjectEntity", new object[] { uri, guid, aimProgramInfoID });
+            AddAPIJournal("AddProgramInfoProjectEntity", new object[] { uri, guid, type, aimProgramInfoID });
 
             AimProjectEntity aimProjectEntity = new AimProjectEntity(new AimURI(uri), new AimGUID(type, guid));
 

@@ -71,7 +71,7 @@ namespace Autodesk.AnalyticalInformationModel
             int aimWeekScheduleId, int aimScheduleId)
         {
             //Add API method journal information
-            this.AddAPIJournal("AddScheduleYearSchedule", beginYear, beginMonth, beginDay, endYear, endMonth, endDay, aimScheduleId);
+            this.AddAPIJournal("AddScheduleYearSchedule", beginYear, beginMonth, beginDay, endYear, endMonth, endDay, aimWeekScheduleId, aimScheduleId);
 
             AimYearSchedule yearSchedule = new AimYearSchedule();
             yearSchedule.BeginDate = new DateTime(beginYear, beginMonth, beginDay);
@@ -102,7 +102,7 @@ namespace Autodesk.AnalyticalInformationModel
             AddWeekScheduleDay(dayType, aimDayScheduleId, weekSchedule.Id);
 
             //Add API method journal information with return value
-            this.JournalMethodWithReturnParameter("AddWeekSchedule", weekSchedule.Id);
+            this.JournalMethodWithReturnParameter("AddWeekSchedule", weekSchedule.Id, type, dayType, aimDayScheduleId);
             return weekSchedule.Id;
         }
 
@@ -239,7 +239,7 @@ namespace Autodesk.AnalyticalInformationModel
             m_aimDayScheduleList.Add(daySchedule);
 
             //Add API method journal information with return value
-            this.JournalMethodWithReturnParameter("AddDaySchedule", daySchedule.Id);
+            this.JournalMethodWithReturnParameter("AddDaySchedule", daySchedule.Id, type);
             return daySchedule.Id;
         }
         
@@ -379,7 +379,7 @@ namespace Autodesk.AnalyticalInformationModel
             m_aimZoneList.Add(zone);
 
             //Add API method journal information
-            this.JournalMethodWithReturnParameter("AddZone", CADObjectId, zone.Id);
+            this.JournalMethodWithReturnParameter("AddZone", zone.Id, CADObjectId);
 
             return zone.Id;
         }

@@ -331,12 +331,12 @@ namespace Autodesk.AnalyticalInformationModel
 		/// <param name="BuildingId">The building identifier.</param>
 		public void AddAnalysisParameterToBuilding(string name, string description, bool value, int BuildingId)
 		{
-			AddAPIJournal("AddAnalysisParameterToBuilding", name, description, value);
+			AddAPIJournal("AddAnalysisParameterToBuilding", name, description, value, BuildingId);
 
 			AimAnalysisParameter parameter = new AimAnalysisParameter();
 			parameter.Name = name;
 			parameter.Description = description;
-			parameter.Value = value.ToString();
+			parameter.Value = Utilities.Conversions.booleanToString(value);
 			parameter.Type = "xs:boolean";
 			this.GetBuildingByID(BuildingId).AnalysisParameters.Add(parameter);
 		}
@@ -352,12 +352,12 @@ namespace Autodesk.AnalyticalInformationModel
 		/// <param name="BuildingId">The building identifier.</param>
 		public void AddAnalysisParameterToBuilding(string name, string description, int value, int BuildingId)
 		{
-			AddAPIJournal("AddAnalysisParameterToBuilding", name, description, value);
+			AddAPIJournal("AddAnalysisParameterToBuilding", name, description, value, BuildingId);
 
 			AimAnalysisParameter parameter = new AimAnalysisParameter();
 			parameter.Name = name;
 			parameter.Description = description;
-			parameter.Value = value.ToString();
+			parameter.Value = value.ToString(System.Globalization.CultureInfo.InvariantCulture);
 			parameter.Type = "xs:integer";
 			this.GetBuildingByID(BuildingId).AnalysisParameters.Add(parameter);
 		}
@@ -373,7 +373,7 @@ namespace Autodesk.AnalyticalInformationModel
 		/// <param name="BuildingId">The building identifier.</param>
 		public void AddAnalysisParameterToBuilding(string name, string description, string value, int BuildingId)
 		{
-			AddAPIJournal("AddAnalysisParameterToBuilding", name, description, value);
+			AddAPIJournal("AddAnalysisParameterToBuilding", name, description, value, BuildingId);
 
 			AimAnalysisParameter parameter = new AimAnalysisParameter();
 			parameter.Name = name;
@@ -395,12 +395,12 @@ namespace Autodesk.AnalyticalInformationModel
 		/// <param name="BuildingId">The building identifier.</param>
 		public void AddAnalysisParameterToBuilding(string name, string description, double value, string unit, int BuildingId)
 		{
-			AddAPIJournal("AddAnalysisParameterToBuilding", name, description, value, unit);
+			AddAPIJournal("AddAnalysisParameterToBuilding", name, description, value, unit, BuildingId);
 
 			AimAnalysisParameter parameter = new AimAnalysisParameter();
 			parameter.Name = name;
 			parameter.Description = description;
-			parameter.Value = value.ToString();
+			parameter.Value = value.ToString(System.Globalization.CultureInfo.InvariantCulture);
 			parameter.Type = "xs:decimal";
 			parameter.Unit = unit;
 			this.GetBuildingByID(BuildingId).AnalysisParameters.Add(parameter);
@@ -612,7 +612,7 @@ namespace Autodesk.AnalyticalInformationModel
 		/// <param name="aimLightingSystemId">AimLightingSystem element id</param>
 		public void SetLightingSystemHeight(double value, AimEnumerations.LengthUnitEnum unit, int aimLightingSystemId)
 		{
-			AddAPIJournal("SetLightingSystemHeight", value, aimLightingSystemId);
+			AddAPIJournal("SetLightingSystemHeight", value, unit, aimLightingSystemId);
 
 			AimLightingSystem aimLightingSystem = this.GetLightingSystemByID(aimLightingSystemId);
 			if (aimLightingSystem.Dimensions == null)
@@ -660,7 +660,7 @@ namespace Autodesk.AnalyticalInformationModel
 		/// <param name="aimLightingSystemId">AimLightingSystem element id</param>
 		public void SetLightingSystemLength(double value, AimEnumerations.LengthUnitEnum unit, int aimLightingSystemId)
 		{
-			AddAPIJournal("SetLightingSystemLength", value, aimLightingSystemId);
+			AddAPIJournal("SetLightingSystemLength", value, unit, aimLightingSystemId);
 
 			AimLightingSystem aimLightingSystem = this.GetLightingSystemByID(aimLightingSystemId);
 			if (aimLightingSystem.Dimensions == null)
@@ -708,7 +708,7 @@ namespace Autodesk.AnalyticalInformationModel
 		/// <param name="aimLightingSystemId">AimLightingSystem element id</param>
 		public void SetLightingSystemWidth(double value, AimEnumerations.LengthUnitEnum unit, int aimLightingSystemId)
 		{
-			AddAPIJournal("SetLightingSystemWidth", value, aimLightingSystemId);
+			AddAPIJournal("SetLightingSystemWidth", value, unit, aimLightingSystemId);
 
 			AimLightingSystem aimLightingSystem = this.GetLightingSystemByID(aimLightingSystemId);
 			if (aimLightingSystem.Dimensions == null)
@@ -772,7 +772,7 @@ namespace Autodesk.AnalyticalInformationModel
 		/// <param name="aimLightingSystemId">AimLightingSystem element id</param>
 		public void SetLightingSystemInputWatts(double value, AimEnumerations.PowerUnitEnum unit, int aimLightingSystemId)
 		{
-			AddAPIJournal("SetLightingSystemInputWatts", value, aimLightingSystemId);
+			AddAPIJournal("SetLightingSystemInputWatts", value, unit, aimLightingSystemId);
 
 			AimLightingSystem aimLightingSystem = this.GetLightingSystemByID(aimLightingSystemId);
 			if (aimLightingSystem.InputWatts == null)
