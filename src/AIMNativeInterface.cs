@@ -1,7 +1,4 @@
-using System.Xml.Serialization;
 using static Autodesk.AnalyticalInformationModel.Model.AimEnumerations;
-using Autodesk.AnalyticalInformationModel.Model;
-using Autodesk.AnalyticalInformationModel.Attribute;
 
 namespace Autodesk.AnalyticalInformationModel
 {
@@ -9,5 +6,5 @@ namespace Autodesk.AnalyticalInformationModel
       public interface AIMNativeInterface
       {
             string RequestInfoFromHost(InfoRequestTypeEnum infoType, string Id, string CADObjectId);
-        }//AIMNativeInterface
+      }//AIMNativeInterface
 }//namespace

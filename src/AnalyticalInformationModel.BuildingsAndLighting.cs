@@ -3,7 +3,6 @@ using Autodesk.AnalyticalInformationModel.Model;
 using Autodesk.AnalyticalInformationModel.Warning;
 using System;
 using System.Collections.Generic;
-using System.Xml.Serialization;
 
 namespace Autodesk.AnalyticalInformationModel
 {
@@ -284,18 +283,18 @@ namespace Autodesk.AnalyticalInformationModel
 		/// Aviable from:
 		/// Model-infoset-building
 		/// </summary>
-		/// <param name="belowerDoorValue">The belower door value.</param>
+		/// <param name="blowerDoorValue">The blower door value.</param>
 		/// <param name="aimBuildingID">AimBuildingID.</param>
-		public void SetBuildingInfiltrationFlow(double belowerDoorValue, int aimBuildingID)
+		public void SetBuildingInfiltrationFlow(double blowerDoorValue, int aimBuildingID)
 		{
-			AddAPIJournal("SetBuildingInfiltrationFlow", belowerDoorValue, aimBuildingID);
+			AddAPIJournal("SetBuildingInfiltrationFlow", blowerDoorValue, aimBuildingID);
 
 			AimInfiltrationFlow aimInfiltrationFlow = this.GetBuildingByID(aimBuildingID).AimInfiltrationFlow;
 			if (aimInfiltrationFlow == null)
 			{
 				aimInfiltrationFlow = new AimInfiltrationFlow();
 			}
-			aimInfiltrationFlow.BlowerDoorValue = belowerDoorValue;
+			aimInfiltrationFlow.BlowerDoorValue = blowerDoorValue;
 
 			this.GetBuildingByID(aimBuildingID).AimInfiltrationFlow = aimInfiltrationFlow;
 		}

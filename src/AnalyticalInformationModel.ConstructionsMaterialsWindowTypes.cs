@@ -31,7 +31,7 @@ namespace Autodesk.AnalyticalInformationModel
                 return new AimWarning(AimWarning.WarningLevel.projectError, "aimConstruction should not be null");
             }
 
-            AddAPIJournal("AddConstruction", new object[] { "GetConstructionByID(" + aimConstruction.Id.ToString() + ")" });
+            AddAPIJournal("AddConstruction", "GetConstructionByID(" + aimConstruction.Id.ToString() + ")");
 
             m_aimConstructionList.Add(aimConstruction);
 
@@ -86,25 +86,25 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void SetConstructionIsSchematic(bool constructionIsSchematic, int aimConstructionID)
         {
-            AddAPIJournal("SetConstructionIsSchematic", new object[] { constructionIsSchematic, aimConstructionID });
+            AddAPIJournal("SetConstructionIsSchematic", constructionIsSchematic, aimConstructionID);
             GetConstructionByID(aimConstructionID).ConstructionIsSchematic = constructionIsSchematic;
         }
 
         public void SetConstructionName(String value, int aimConstructionID)
         {
-            AddAPIJournal("SetConstructionName", new object[] { value, aimConstructionID });
+            AddAPIJournal("SetConstructionName", value, aimConstructionID);
             GetConstructionByID(aimConstructionID).Name = value;
         }
 
         public void SetConstructionSchematicId(String value, int aimConstructionID)
         {
-            AddAPIJournal("SetConstructionSchematicId", new object[] { value, aimConstructionID });
+            AddAPIJournal("SetConstructionSchematicId", value, aimConstructionID);
             GetConstructionByID(aimConstructionID).SchematicId = value;
         }
 
         public void SetConstructionDescription(String value, int aimConstructionID)
         {
-            AddAPIJournal("SetConstructionDescription", new object[] { value, aimConstructionID });
+            AddAPIJournal("SetConstructionDescription", value, aimConstructionID);
             GetConstructionByID(aimConstructionID).Description = value;
         }
 
@@ -113,7 +113,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         public void SetConstructionU_value(double value, UValueUnitEnum unit, int aimConstructionID)
         {
-            AddAPIJournal("SetConstructionU_value", new object[] { value, unit, aimConstructionID });
+            AddAPIJournal("SetConstructionU_value", value, unit, aimConstructionID);
             AimConstruction aimConstruction = GetConstructionByID(aimConstructionID);
 
             if (aimConstruction.AimU_value == null) aimConstruction.AimU_value = new AimU_value();
@@ -127,7 +127,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         public void SetConstructionRoughness(AimRoughnessValueEnum roughness, int aimConstructionID)
         {
-            AddAPIJournal("SetConstructionRoughness", new object[] { roughness, aimConstructionID });
+            AddAPIJournal("SetConstructionRoughness", roughness, aimConstructionID);
             AimConstruction aimConstruction = GetConstructionByID(aimConstructionID);
             if (aimConstruction.AimRoughness == null) aimConstruction.AimRoughness = new AimRoughness();
 
@@ -139,7 +139,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         public void SetConstructionAlbedo(double value, UnitlessUnitEnum unit, int aimConstructionID)
         {
-            AddAPIJournal("SetConstructionAlbedo", new object[] { value, unit, aimConstructionID });
+            AddAPIJournal("SetConstructionAlbedo", value, unit, aimConstructionID);
             AimConstruction aimConstruction = GetConstructionByID(aimConstructionID);
 
             if (aimConstruction.AimAlbedo == null) aimConstruction.AimAlbedo = new AimAlbedo();
@@ -153,7 +153,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         public void SetConstructionPercentExisting(double value, UnitlessUnitEnum unit, int aimConstructionID)
         {
-            AddAPIJournal("SetConstructionPercentExisting", new object[] { value, unit, aimConstructionID });
+            AddAPIJournal("SetConstructionPercentExisting", value, unit, aimConstructionID);
             AimConstruction aimConstruction = GetConstructionByID(aimConstructionID);
 
             if (aimConstruction.AimPercentExisting == null) aimConstruction.AimPercentExisting = new AimPercentExisting();
@@ -167,7 +167,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         public void AddConstructionAbsorptance(double value, UnitlessUnitEnum unit, AimAbsorptanceUnitEnum type, int aimConstructionID)
         {
-            AddAPIJournal("AddConstructionAbsorptance", new object[] { value, unit, type, aimConstructionID });
+            AddAPIJournal("AddConstructionAbsorptance", value, unit, type, aimConstructionID);
             AimAbsorptance aimAbsorptance = new AimAbsorptance();
 
             aimAbsorptance.ElementValue = value;
@@ -182,7 +182,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         public void AddConstructionReflectance(double value, UnitlessUnitEnum unit, AimReflectanceTypeEnum type, int aimConstructionID)
         {
-            AddAPIJournal("AddConstructionReflectance", new object[] { value, unit, type, aimConstructionID });
+            AddAPIJournal("AddConstructionReflectance", value, unit, type, aimConstructionID);
             AimReflectance aimReflectance = new AimReflectance();
 
             aimReflectance.ElementValue = value;
@@ -197,7 +197,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         public void AddConstructionTransmittance(double value, UnitlessUnitEnum unit, RadiationWavelengthTypeEnum type, SurfaceDescriptionEnum surfaceType, int aimConstructionID)
         {
-            AddAPIJournal("AddConstructionTransmittance", new object[] { value, unit, type, surfaceType, aimConstructionID });
+            AddAPIJournal("AddConstructionTransmittance", value, unit, type, surfaceType, aimConstructionID);
             AimTransmittance aimTransmittance = new AimTransmittance();
 
             aimTransmittance.ElementValue = value;
@@ -213,7 +213,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         public void AddConstructionEmittance(double value, UnitlessUnitEnum unit, AimEmittanceTypeEnum type, int aimConstructionID)
         {
-            AddAPIJournal("AddConstructionEmittance", new object[] { value, unit, type, aimConstructionID });
+            AddAPIJournal("AddConstructionEmittance", value, unit, type, aimConstructionID);
             AimEmittance aimEmittance = new AimEmittance();
 
             aimEmittance.ElementValue = value;
@@ -225,7 +225,7 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void AddConstructionLayer(int aimLayerID, int aimConstructionID)
         {
-            AddAPIJournal("AddConstructionLayer", new object[] { aimLayerID, aimConstructionID });
+            AddAPIJournal("AddConstructionLayer", aimLayerID, aimConstructionID);
 
             int id = GetLayerByID(aimLayerID).Id;
 
@@ -262,7 +262,7 @@ namespace Autodesk.AnalyticalInformationModel
                 return new AimWarning(AimWarning.WarningLevel.projectError, "aimLayer should not be null");
             }
 
-            AddAPIJournal("AddLayer", new object[] { "GetLayerByID(" + aimLayer.Id.ToString() + ")" });
+            AddAPIJournal("AddLayer", "GetLayerByID(" + aimLayer.Id.ToString() + ")");
 
             m_aimLayerList.Add(aimLayer);
 
@@ -317,13 +317,13 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void SetLayerName(String value, int aimLayerID)
         {
-            AddAPIJournal("SetLayerName", new object[] { value, aimLayerID });
+            AddAPIJournal("SetLayerName", value, aimLayerID);
             GetLayerByID(aimLayerID).Name = value;
         }
 
         public void SetLayerDescription(String value, int aimLayerID)
         {
-            AddAPIJournal("SetLayerDescription", new object[] { value, aimLayerID });
+            AddAPIJournal("SetLayerDescription", value, aimLayerID);
             GetLayerByID(aimLayerID).Description = value;
         }
 
@@ -332,7 +332,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         public void AddLayerMaterial(int aimMaterialID, double percentOfLayer, int aimLayerID)
         {
-            AddAPIJournal("AddLayerMaterial", new object[] { aimMaterialID, percentOfLayer, aimLayerID });
+            AddAPIJournal("AddLayerMaterial", aimMaterialID, percentOfLayer, aimLayerID);
 
             int id = GetMaterialByID(aimMaterialID).Id;
 
@@ -349,7 +349,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         public void AddLayerMaterial(int aimMaterialID, int aimLayerID)
         {
-            AddAPIJournal("AddLayerMaterial", new object[] { aimMaterialID, aimLayerID });
+            AddAPIJournal("AddLayerMaterial", aimMaterialID, aimLayerID);
 
             int id = GetMaterialByID(aimMaterialID).Id;
 
@@ -386,7 +386,7 @@ namespace Autodesk.AnalyticalInformationModel
                 return new AimWarning(AimWarning.WarningLevel.projectError, "aimMaterial should not be null");
             }
 
-            AddAPIJournal("AddMaterial", new object[] { "GetMaterialByID(" + aimMaterial.Id.ToString() + ")" });
+            AddAPIJournal("AddMaterial", "GetMaterialByID(" + aimMaterial.Id.ToString() + ")");
 
             m_aimMaterialList.Add(aimMaterial);
 
@@ -441,25 +441,25 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void SetMaterialName(String value, int aimMaterialID)
         {
-            AddAPIJournal("SetMaterialName", new object[] { value, aimMaterialID });
+            AddAPIJournal("SetMaterialName", value, aimMaterialID);
             GetMaterialByID(aimMaterialID).Name = value;
         }
 
         public void SetMaterialSchematicId(String value, int aimMaterialID)
         {
-            AddAPIJournal("SetMaterialSchematicId", new object[] { value, aimMaterialID });
+            AddAPIJournal("SetMaterialSchematicId", value, aimMaterialID);
             GetMaterialByID(aimMaterialID).SchematicId = value;
         }
 
         public void SetMaterialDescription(String value, int aimMaterialID)
         {
-            AddAPIJournal("SetMaterialDescription", new object[] { value, aimMaterialID });
+            AddAPIJournal("SetMaterialDescription", value, aimMaterialID);
             GetMaterialByID(aimMaterialID).Description = value;
         }
 
         public void SetMaterialR_value(double value, ResistanceUnitEnum unit, int aimMaterialID)
         {
-            AddAPIJournal("SetMaterialR_value", new object[] { value, unit, aimMaterialID });
+            AddAPIJournal("SetMaterialR_value", value, unit, aimMaterialID);
             AimMaterial aimMaterial = GetMaterialByID(aimMaterialID);
 
             if (aimMaterial.AimR_value == null) aimMaterial.AimR_value = new AimR_value();
@@ -470,7 +470,7 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void SetMaterialThickness(double value, int aimMaterialID)
         {
-            AddAPIJournal("SetMaterialThickness", new object[] { value, aimMaterialID });
+            AddAPIJournal("SetMaterialThickness", value, aimMaterialID);
             AimMaterial aimMaterial = GetMaterialByID(aimMaterialID);
 
             if (aimMaterial.AimThickness == null) aimMaterial.AimThickness = new AimThickness();
@@ -480,7 +480,7 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void SetMaterialThickness(double value, LengthUnitEnum unit, int aimMaterialID)
         {
-            AddAPIJournal("SetMaterialThickness", new object[] { value, unit, aimMaterialID });
+            AddAPIJournal("SetMaterialThickness", value, unit, aimMaterialID);
             AimMaterial aimMaterial = GetMaterialByID(aimMaterialID);
 
             if (aimMaterial.AimThickness == null) aimMaterial.AimThickness = new AimThickness();
@@ -491,7 +491,7 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void SetMaterialConductivity(double value, AimConductivityUnitEnum unit, int aimMaterialID)
         {
-            AddAPIJournal("SetMaterialConductivity", new object[] { value, unit, aimMaterialID});
+            AddAPIJournal("SetMaterialConductivity", value, unit, aimMaterialID);
             AimMaterial aimMaterial = GetMaterialByID(aimMaterialID);
 
             if (aimMaterial.AimConductivity == null) aimMaterial.AimConductivity = new AimConductivity();
@@ -502,7 +502,7 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void SetMaterialDensity(double value, AimDensityUnitEnum unit, int aimMaterialID)
         {
-            AddAPIJournal("SetMaterialDensity", new object[] { value, unit, aimMaterialID });
+            AddAPIJournal("SetMaterialDensity", value, unit, aimMaterialID);
             AimMaterial aimMaterial = GetMaterialByID(aimMaterialID);
 
             if (aimMaterial.AimDensity == null) aimMaterial.AimDensity = new AimDensity();
@@ -513,7 +513,7 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void SetMaterialSpecificHeat(double value, AimSpecificHeatUnitEnum unit, int aimMaterialID)
         {
-            AddAPIJournal("SetMaterialSpecificHeat", new object[] { value, unit, aimMaterialID });
+            AddAPIJournal("SetMaterialSpecificHeat", value, unit, aimMaterialID);
             AimMaterial aimMaterial = GetMaterialByID(aimMaterialID);
 
             if (aimMaterial.AimSpecificHeat == null) aimMaterial.AimSpecificHeat = new AimSpecificHeat();
@@ -524,7 +524,7 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void SetMaterialPermeance(double value, PermUnitEnum unit, int aimMaterialID)
         {
-            AddAPIJournal("SetMaterialPermeance", new object[] { value, unit, aimMaterialID });
+            AddAPIJournal("SetMaterialPermeance", value, unit, aimMaterialID);
             AimMaterial aimMaterial = GetMaterialByID(aimMaterialID);
 
             if (aimMaterial.AimPermeance == null) aimMaterial.AimPermeance = new AimPermeance();
@@ -535,7 +535,7 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void SetMaterialPorosity(double value, UnitlessUnitEnum unit, int aimMaterialID)
         {
-            AddAPIJournal("SetMaterialPorosity", new object[] { value, unit, aimMaterialID });
+            AddAPIJournal("SetMaterialPorosity", value, unit, aimMaterialID);
             AimMaterial aimMaterial = GetMaterialByID(aimMaterialID);
 
             if (aimMaterial.AimPorosity == null) aimMaterial.AimPorosity = new AimPorosity();
@@ -570,7 +570,7 @@ namespace Autodesk.AnalyticalInformationModel
                 return new AimWarning(AimWarning.WarningLevel.projectError, "aimWindowType should not be null");
             }
 
-            AddAPIJournal("AddWindowType", new object[] { "GetWindowTypeByID(" + aimWindowType.Id.ToString() + ")" });
+            AddAPIJournal("AddWindowType", "GetWindowTypeByID(" + aimWindowType.Id.ToString() + ")");
 
             m_aimWindowTypeList.Add(aimWindowType);
 
@@ -625,25 +625,25 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void SetWindowTypeIsSchematic(bool windowTypeIsSchematic, int aimWindowTypeID)
         {
-            AddAPIJournal("SetWindowTypeIsSchematic", new object[] { windowTypeIsSchematic, aimWindowTypeID });
+            AddAPIJournal("SetWindowTypeIsSchematic", windowTypeIsSchematic, aimWindowTypeID);
             GetWindowTypeByID(aimWindowTypeID).WindowTypeIsSchematic = windowTypeIsSchematic;
         }
 
         public void SetWindowTypeName(String value, int aimWindowTypeID)
         {
-            AddAPIJournal("SetWindowTypeName", new object[] { value, aimWindowTypeID });
+            AddAPIJournal("SetWindowTypeName", value, aimWindowTypeID);
             GetWindowTypeByID(aimWindowTypeID).Name = value;
         }
 
         public void SetWindowTypeSchematicId(String value, int aimWindowTypeID)
         {
-            AddAPIJournal("SetWindowTypeSchematicId", new object[] { value, aimWindowTypeID });
+            AddAPIJournal("SetWindowTypeSchematicId", value, aimWindowTypeID);
             GetWindowTypeByID(aimWindowTypeID).SchematicId = value;
         }
 
         public void SetWindowTypeDescription(String value, int aimWindowTypeID)
         {
-            AddAPIJournal("SetWindowTypeDescription", new object[] { value, aimWindowTypeID });
+            AddAPIJournal("SetWindowTypeDescription", value, aimWindowTypeID);
             GetWindowTypeByID(aimWindowTypeID).Description = value;
         }
 
@@ -652,7 +652,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         public void SetWindowTypeU_value(double value, UValueUnitEnum unit, int aimWindowTypeID)
         {
-            AddAPIJournal("SetWindowTypeU_value", new object[] { value, unit, aimWindowTypeID });
+            AddAPIJournal("SetWindowTypeU_value", value, unit, aimWindowTypeID);
             AimWindowType aimWindowType = GetWindowTypeByID(aimWindowTypeID);
 
             if (aimWindowType.U_value == null) aimWindowType.U_value = new AimU_value();
@@ -666,7 +666,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         public void SetWindowTypeShadingCoeff(double value, UnitlessUnitEnum unit, int aimWindowTypeID)
         {
-            AddAPIJournal("SetWindowTypeShadingCoeff", new object[] { value, unit, aimWindowTypeID });
+            AddAPIJournal("SetWindowTypeShadingCoeff", value, unit, aimWindowTypeID);
             AimWindowType aimWindowType = GetWindowTypeByID(aimWindowTypeID);
 
             if (aimWindowType.ShadingCoeff == null) aimWindowType.ShadingCoeff = new AimShadingCoeff();
@@ -680,7 +680,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         public void AddWindowTypeSolarHeatGainCoeff(double value, double? solarIncidentAngle, UnitlessUnitEnum unit, int aimWindowTypeID)
         {
-            AddAPIJournal("AddWindowTypeSolarHeatGainCoeff", new object[] { value, solarIncidentAngle, unit, aimWindowTypeID });
+            AddAPIJournal("AddWindowTypeSolarHeatGainCoeff", value, solarIncidentAngle, unit, aimWindowTypeID);
             AimSolarHeatGainCoeff aimSolarHeatGainCoeff = new AimSolarHeatGainCoeff();
 
             aimSolarHeatGainCoeff.ElementValue = value;
@@ -703,7 +703,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         public void AddWindowTypeReflectance(double value, UnitlessUnitEnum unit, AimReflectanceTypeEnum type, int aimWindowTypeID)
         {
-            AddAPIJournal("AddWindowTypeReflectance", new object[] { value, unit, type, aimWindowTypeID });
+            AddAPIJournal("AddWindowTypeReflectance", value, unit, type, aimWindowTypeID);
             AimReflectance aimReflectance = new AimReflectance();
 
             aimReflectance.ElementValue = value;
@@ -718,7 +718,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         public void AddWindowTypeTransmittance(double value, UnitlessUnitEnum unit, RadiationWavelengthTypeEnum type, SurfaceDescriptionEnum surfaceType, int aimWindowTypeID)
         {
-            AddAPIJournal("AddWindowTypeTransmittance", new object[] { value, unit, type, surfaceType, aimWindowTypeID });
+            AddAPIJournal("AddWindowTypeTransmittance", value, unit, type, surfaceType, aimWindowTypeID);
             AimTransmittance aimTransmittance = new AimTransmittance();
 
             aimTransmittance.ElementValue = value;
@@ -734,7 +734,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         public void AddWindowTypeEmittance(double value, UnitlessUnitEnum unit, AimEmittanceTypeEnum type, int aimWindowTypeID)
         {
-            AddAPIJournal("AddWindowTypeEmittance", new object[] { value, unit, type, aimWindowTypeID });
+            AddAPIJournal("AddWindowTypeEmittance", value, unit, type, aimWindowTypeID);
             AimEmittance aimEmittance = new AimEmittance();
 
             aimEmittance.ElementValue = value;
@@ -774,7 +774,7 @@ namespace Autodesk.AnalyticalInformationModel
                 return new AimWarning(AimWarning.WarningLevel.projectError, "aimSchedule should not be null");
             }
 
-            AddAPIJournal("AddSchedule", new object[] { "GetScheduleByID(" + aimSchedule.Id.ToString() + ")" });
+            AddAPIJournal("AddSchedule", "GetScheduleByID(" + aimSchedule.Id.ToString() + ")");
 
             m_aimScheduleList.Add(aimSchedule);
 

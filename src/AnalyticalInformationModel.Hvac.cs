@@ -1,9 +1,5 @@
 using System;
-using System.Xml.Serialization;
-using System.Xml.XPath;
-using System.Xml.Xsl;
 using Autodesk.AnalyticalInformationModel.Model;
-using System.Linq.Expressions;
 using static Autodesk.AnalyticalInformationModel.Model.AimEnumerations;
 
 namespace Autodesk.AnalyticalInformationModel
@@ -296,7 +292,7 @@ namespace Autodesk.AnalyticalInformationModel
 
             AddAPIComments("GetAirSystemByID", "AimAirSystem[id:" + aimElement.Id.ToString() + "]");
 
-            return (AimAirSystem)(object)aimElement;
+            return (AimAirSystem)aimElement;
         }
 
         /// <summary>
@@ -521,7 +517,7 @@ namespace Autodesk.AnalyticalInformationModel
 
             AddAPIComments("GetHydronicLoopByID", "AimHydronicLoop[id:" + aimElement.Id.ToString() + "]");
 
-            return (AimHydronicLoop)(object)aimElement;
+            return (AimHydronicLoop)aimElement;
         }
 
         /// <summary>
@@ -583,11 +579,11 @@ namespace Autodesk.AnalyticalInformationModel
         {
             AddAPIJournal("AddHydronicLoopIdToHydronicLoop", loopType, waterLoopId, parentWaterLoopId);
             // Add a HydronicLoopId with id
-            AimHydronicLoopId HydronicLoopIdObj = new AimHydronicLoopId();
-            HydronicLoopIdObj.LoopType = loopType;
-            HydronicLoopIdObj.HydronicLoopIdRef = waterLoopId.ToString();
-            // Add HydronicLoopIdObj to WaterLoopID
-            GetHydronicLoopByID(parentWaterLoopId).HydronicLoopId.Add(HydronicLoopIdObj);
+            AimHydronicLoopId hydronicLoopIdObj = new AimHydronicLoopId();
+            hydronicLoopIdObj.LoopType = loopType;
+            hydronicLoopIdObj.HydronicLoopIdRef = waterLoopId.ToString();
+            // Add hydronicLoopIdObj to WaterLoopID
+            GetHydronicLoopByID(parentWaterLoopId).HydronicLoopId.Add(hydronicLoopIdObj);
         }
 
         /// <summary>
@@ -677,25 +673,25 @@ namespace Autodesk.AnalyticalInformationModel
         }
 
         /// <summary>
-        /// Sets an unmatched construction name on an AIM Construction Surface.
+        /// Sets an unmatched construction name on an AIM Surface.
         /// </summary>
         /// <param name="gbsConstructionName">a gbXML construction re ference</param>
-        /// <param name="aimConstructionID">an AIM Construction ID </param>
-        public void SetSurfaceGBSUnmatchedConstructionName(string gbsConstructionName, int aimConstructionID)
+        /// <param name="aimSurfaceID">an AIM Surface ID </param>
+        public void SetSurfaceGBSUnmatchedConstructionName(string gbsConstructionName, int aimSurfaceID)
         {
-            AimSurface surface = GetSurfaceById((int)aimConstructionID);
+            AimSurface surface = GetSurfaceById(aimSurfaceID);
             if (surface != null)
                 surface.AimConstructionIdRef = gbsConstructionName;
         }
 
         /// <summary>
-        /// Sets an unmatched window Type name on an AIM Construction Opening.
+        /// Sets an unmatched window Type name on an AIM Opening.
         /// </summary>
         /// <param name="gbsWindowTypeName">a gbXML window type reference</param>
         /// <param name="aimOpeningID">an AIM Opening ID </param>
         public void SetOpeningGBSUnmatchedWindowTypeName(string gbsWindowTypeName, int aimOpeningID)
         {
-            AimOpening opening = GetOpeningById((int)aimOpeningID);
+            AimOpening opening = GetOpeningById(aimOpeningID);
             if (opening != null)
                 opening.AimWindowTypeIdRef = gbsWindowTypeName;
         }
@@ -707,7 +703,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="aimOpeningID">an AIM Opening ID </param>
         public void SetOpeningGBSUnmatchedConstructionName(string gbsConstructionName, int aimOpeningID)
         {
-            AimOpening opening = GetOpeningById((int)aimOpeningID);
+            AimOpening opening = GetOpeningById(aimOpeningID);
             if (opening != null)
                 opening.AimConstructionIdRef = gbsConstructionName;
         }

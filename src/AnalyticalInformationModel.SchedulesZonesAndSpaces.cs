@@ -819,11 +819,11 @@ namespace Autodesk.AnalyticalInformationModel
         /// <summary>
         /// Set the space area.
         /// </summary>
-        /// <param name="areaVluale">The space area.</param>
+        /// <param name="areaValue">The space area.</param>
         /// <param name="aimSpaceId">The ID of space object.</param>
-        public void SetSpaceArea(double areaVluale, int  aimSpaceId)
+        public void SetSpaceArea(double areaValue, int  aimSpaceId)
         {
-            this.AddAPIJournal("SetSpaceArea", areaVluale, aimSpaceId);
+            this.AddAPIJournal("SetSpaceArea", areaValue, aimSpaceId);
 
             AimArea aimArea = this.GetSpaceById(aimSpaceId).AimArea;
 
@@ -832,7 +832,7 @@ namespace Autodesk.AnalyticalInformationModel
                 aimArea = new AimArea();
             }
 
-            aimArea.ElementValue = areaVluale;
+            aimArea.ElementValue = areaValue;
 
             this.GetSpaceById(aimSpaceId).AimArea = aimArea;
         }
@@ -886,12 +886,12 @@ namespace Autodesk.AnalyticalInformationModel
         /// <summary>
         /// Set the space infiltration flow.
         /// </summary>
-        /// <param name="belowerDoorValue">The blower door value.</param>
+        /// <param name="blowerDoorValue">The blower door value.</param>
         /// <param name="aimSpaceID">The ID of space object.</param>
-        public void SetSpaceInfiltrationFlow(double belowerDoorValue, int aimSpaceID)
+        public void SetSpaceInfiltrationFlow(double blowerDoorValue, int aimSpaceID)
         {
 
-            this.AddAPIJournal("SetSpaceInfiltrationFlow", belowerDoorValue, aimSpaceID);
+            this.AddAPIJournal("SetSpaceInfiltrationFlow", blowerDoorValue, aimSpaceID);
 
             AimInfiltrationFlow infiltrationFlow = this.GetSpaceById(aimSpaceID).AimInfiltrationFlow;
             if(infiltrationFlow == null)
@@ -899,7 +899,7 @@ namespace Autodesk.AnalyticalInformationModel
                 infiltrationFlow = new AimInfiltrationFlow();
             }
 
-            infiltrationFlow.BlowerDoorValue = belowerDoorValue;
+            infiltrationFlow.BlowerDoorValue = blowerDoorValue;
             this.GetSpaceById(aimSpaceID).AimInfiltrationFlow = infiltrationFlow;
         }
 
@@ -1001,11 +1001,11 @@ namespace Autodesk.AnalyticalInformationModel
         /// <summary>
         /// Set the space temperature. 
         /// </summary>
-        /// <param name="spaceTemerature">The space temperature value.</param>
+        /// <param name="spaceTemperature">The space temperature value.</param>
         /// <param name="aimSpaceID">The ID of space object.</param>
-        public void SetSpaceTemperature(int spaceTemerature, int aimSpaceID)
+        public void SetSpaceTemperature(int spaceTemperature, int aimSpaceID)
         {
-            this.AddAPIJournal("SetSpaceTemperature", spaceTemerature, aimSpaceID);
+            this.AddAPIJournal("SetSpaceTemperature", spaceTemperature, aimSpaceID);
 
             AimTemperature aimTemperature = this.GetSpaceById(aimSpaceID).AimTemperature;
 
@@ -1014,7 +1014,7 @@ namespace Autodesk.AnalyticalInformationModel
                 aimTemperature = new AimTemperature();
             }
 
-            aimTemperature.ElementValue = spaceTemerature;
+            aimTemperature.ElementValue = spaceTemperature;
             this.GetSpaceById(aimSpaceID).AimTemperature = aimTemperature;
    
         }
@@ -1079,10 +1079,8 @@ namespace Autodesk.AnalyticalInformationModel
         public void SetSpaceBuildingStoreyId(int aimBuildingStoreyID, int aimSpaceID)
         {
             this.AddAPIJournal("SetSpaceBuildingStoreyId", aimBuildingStoreyID, aimSpaceID);
-            
-            int aimBuildingStoreyId = aimBuildingStoreyID;
 
-            this.GetSpaceById(aimSpaceID).AimBuildingStoreyIdRef = aimBuildingStoreyId.ToString();
+            this.GetSpaceById(aimSpaceID).AimBuildingStoreyIdRef = aimBuildingStoreyID.ToString();
         }
 
         /// <summary>

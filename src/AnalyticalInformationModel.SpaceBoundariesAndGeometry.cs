@@ -12,7 +12,7 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void SetSpaceEquipPowerPerArea(double value, AimEnumerations.PowerPerAreaUnitEnum unit, int aimSpaceID)
         {
-            AddAPIJournal("SetSpaceEquipPowerPerArea", new object[] { value, unit, aimSpaceID });
+            AddAPIJournal("SetSpaceEquipPowerPerArea", value, unit, aimSpaceID);
             AimSpace aimSpace = GetSpaceById(aimSpaceID);
             AimEquipPowerPerArea equipPowerPerArea = aimSpace.EquipPowerPerArea;
             if (equipPowerPerArea == null)
@@ -26,7 +26,7 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void SetSpaceAirChangesPerHour(double value, int aimSpaceId)
         {
-            AddAPIJournal("SetSpaceAirChangesPerHour", new object[] { value, aimSpaceId });
+            AddAPIJournal("SetSpaceAirChangesPerHour", value, aimSpaceId);
             AimSpace aimSpace = GetSpaceById(aimSpaceId);
             if (aimSpace.AirChangesPerHour == null)
             {
@@ -37,7 +37,7 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void SetSpaceOAFlowPerArea(double value, AimEnumerations.FlowPerAreaUnitEnum unit, int aimSpaceId)
         {
-            AddAPIJournal("SetSpaceOAFlowPerArea", new object[] { value, unit, aimSpaceId });
+            AddAPIJournal("SetSpaceOAFlowPerArea", value, unit, aimSpaceId);
             AimSpace aimSpace = GetSpaceById(aimSpaceId);
             if (aimSpace.OAFlowPerArea == null)
             {
@@ -49,7 +49,7 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void SetSpaceOAFlowPerPerson(double value, AimEnumerations.FlowUnitEnum unit, int aimSpaceId)
         {
-            AddAPIJournal("SetSpaceOAFlowPerPerson", new object[] { value, unit, aimSpaceId });
+            AddAPIJournal("SetSpaceOAFlowPerPerson", value, unit, aimSpaceId);
             AimSpace aimSpace = GetSpaceById(aimSpaceId);
             if (aimSpace.OAFlowPerPerson == null)
             {
@@ -61,7 +61,7 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void SetSpaceOAFlowPerSpace(double value, AimEnumerations.FlowUnitEnum unit, int aimSpaceId)
         {
-            AddAPIJournal("SetSpaceOAFlowPerSpace", new object[] { value, unit, aimSpaceId });
+            AddAPIJournal("SetSpaceOAFlowPerSpace", value, unit, aimSpaceId);
             AimSpace aimSpace = GetSpaceById(aimSpaceId);
             if (aimSpace.OAFlowPerSpace == null)
             {
@@ -73,13 +73,13 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void SetSpaceOAFlowMethod(AimEnumerations.OAFlowMethodEnum method, int aimSpaceId)
         {
-            AddAPIJournal("SetSpaceOAFlowMethod", new object[] { method, aimSpaceId });
+            AddAPIJournal("SetSpaceOAFlowMethod", method, aimSpaceId);
             AimSpace aimSpace = GetSpaceById(aimSpaceId);
             aimSpace.OAFlowMethod = method;
         }
         public void SetSpaceZoneIdRef(int zoneId, int aimSpaceID)
         {
-            AddAPIJournal("SetSpaceZoneIdRef", new object[] { zoneId, aimSpaceID });
+            AddAPIJournal("SetSpaceZoneIdRef", zoneId, aimSpaceID);
             int id = GetZoneByID(zoneId).Id;
             AimSpace aimSpace = GetSpaceById(aimSpaceID);            
             aimSpace.ZoneIdRef = id.ToString();
@@ -96,7 +96,7 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void AddAnalysisParameterToSpace(string name, string description, bool value, int spaceId)
         {
-            AddAPIJournal("AddAnalysisParameterToSpace", new object[] { name, description, value, spaceId });
+            AddAPIJournal("AddAnalysisParameterToSpace", name, description, value, spaceId);
             AimAnalysisParameter analysisParameter = new AimAnalysisParameter();
             analysisParameter.Name = name;
             analysisParameter.Description = description;
@@ -108,7 +108,7 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void AddAnalysisParameterToSpace(string name, string description, int value, int spaceId)
         {
-            AddAPIJournal("AddAnalysisParameterToSpace", new object[] { name, description, value, spaceId });
+            AddAPIJournal("AddAnalysisParameterToSpace", name, description, value, spaceId);
             AimAnalysisParameter analysisParameter = new AimAnalysisParameter();
             analysisParameter.Name = name;
             analysisParameter.Description = description;
@@ -120,7 +120,7 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void AddAnalysisParameterToSpace(string name, string description, string value, int spaceId)
         {
-            AddAPIJournal("AddAnalysisParameterToSpace", new object[] { name, description, value, spaceId });
+            AddAPIJournal("AddAnalysisParameterToSpace", name, description, value, spaceId);
             AimAnalysisParameter analysisParameter = new AimAnalysisParameter();
             analysisParameter.Name = name;
             analysisParameter.Description = description;
@@ -132,7 +132,7 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void AddAnalysisParameterToSpace(string name, string description, double value, string unit, int spaceId)
         {
-            AddAPIJournal("AddAnalysisParameterToSpace", new object[] { name, description, value, unit, spaceId });
+            AddAPIJournal("AddAnalysisParameterToSpace", name, description, value, unit, spaceId);
             AimAnalysisParameter analysisParameter = new AimAnalysisParameter();
             analysisParameter.Name = name;
             analysisParameter.Description = description;
@@ -168,7 +168,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// <returns>Returns true if the boundary element was successfully added.</returns>
         public bool AddSpaceBoundary(int aimSpaceBoundaryId, int aimSpaceId)
         {
-            AddAPIJournal("AddSpaceBoundary", new object[] { aimSpaceBoundaryId, aimSpaceId});
+            AddAPIJournal("AddSpaceBoundary", aimSpaceBoundaryId, aimSpaceId);
             AimSpaceBoundary aimSpaceBoundary = GetSpaceBoundaryByID(aimSpaceBoundaryId);
             AimSpace aimSpace = GetSpaceById(aimSpaceId);
             if (aimSpace.AimSpaceBoundaryList.Contains(aimSpaceBoundary))
@@ -206,19 +206,14 @@ namespace Autodesk.AnalyticalInformationModel
             }
         }
 
-        //
-        // Summary:
-        //     Gets the type of the boundary of a space.
-        //
-        // Parameters:
-        //   aimSpaceBoundaryId:
-        //     The ID of the boundary element.
-        //
-        // Returns:
-        //     The type of the boundary element.
+        /// <summary>
+        /// Gets the type of the boundary of a space.
+        /// </summary>
+        /// <param name="aimSpaceBoundaryId">The ID of the boundary element.</param>
+        /// <returns>The type of the boundary element.</returns>
         public AimEnumerations.AimSurfaceTypeEnum GetSpaceBoundaryType(int aimSpaceBoundaryId)
         {
-            AimEnumerations.AimSurfaceTypeEnum result = (GetSpaceBoundaryByID(aimSpaceBoundaryId)).SurfaceBoundaryType;
+            AimEnumerations.AimSurfaceTypeEnum result = GetSpaceBoundaryByID(aimSpaceBoundaryId).SurfaceBoundaryType;
             AddAPIComments("GetSpaceBoundaryType", result);
             return result;
         }
@@ -229,21 +224,21 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void SetSpaceBoundarySurfaceID(int aimSurfaceID, int aimSpaceBoundaryId)
         {
-            AddAPIJournal("SetSpaceBoundarySurfaceID", new object[] { aimSurfaceID, aimSpaceBoundaryId });
+            AddAPIJournal("SetSpaceBoundarySurfaceID", aimSurfaceID, aimSpaceBoundaryId);
             AimSpaceBoundary aimSpaceBoundary = GetSpaceBoundaryByID(aimSpaceBoundaryId);
             aimSpaceBoundary.AimSurfaceIdRef = aimSurfaceID.ToString();
         }
 
         public void SetSpaceBoundaryLevel(bool isSecondLevelBoundary, int aimSpaceBoundaryId)
         {
-            AddAPIJournal("SetSpaceBoundaryLevel", new object[] { isSecondLevelBoundary, aimSpaceBoundaryId  });
+            AddAPIJournal("SetSpaceBoundaryLevel", isSecondLevelBoundary, aimSpaceBoundaryId);
             AimSpaceBoundary aimSpaceBoundary = GetSpaceBoundaryByID(aimSpaceBoundaryId);
             aimSpaceBoundary.IsSecondLevelBoundary = isSecondLevelBoundary;
         }
 
         public void SetSpaceBoundaryType(AimEnumerations.AimSurfaceTypeEnum aimSpaceBoundaryType, int aimSpaceBoundaryId)
         {
-            AddAPIJournal("SetSpaceBoundaryType", new object[] { aimSpaceBoundaryType, aimSpaceBoundaryId });
+            AddAPIJournal("SetSpaceBoundaryType", aimSpaceBoundaryType, aimSpaceBoundaryId);
             AimSpaceBoundary aimSpaceBoundary = GetSpaceBoundaryByID(aimSpaceBoundaryId);
             aimSpaceBoundary.SurfaceBoundaryType = aimSpaceBoundaryType;
         }
@@ -256,14 +251,14 @@ namespace Autodesk.AnalyticalInformationModel
         /// <exception cref="AimInvalidValueException">The space boundary element Id is not exist.</exception>
         public void SetSpaceBoundaryConstructionID(int aimConstructionID, int aimSpaceBoundaryId)
         {
-            AddAPIJournal("SetSpaceBoundaryConstructionID", new object[] {aimConstructionID, aimSpaceBoundaryId });
+            AddAPIJournal("SetSpaceBoundaryConstructionID", aimConstructionID, aimSpaceBoundaryId);
             AimSpaceBoundary aimSpaceBoundary = GetSpaceBoundaryByID(aimSpaceBoundaryId);
             aimSpaceBoundary.SurfaceConstructionRefId = aimConstructionID.ToString();
         }
 
         public void SetSpaceBoundaryAdjacentSpaceID(int aimAdjacentSpaceID, int aimSpaceBoundaryId)
         {
-            AddAPIJournal("SetSpaceBoundaryAdjacentSpaceID", new object[] { aimAdjacentSpaceID, aimSpaceBoundaryId });
+            AddAPIJournal("SetSpaceBoundaryAdjacentSpaceID", aimAdjacentSpaceID, aimSpaceBoundaryId);
             AimSpaceBoundary aimSpaceBoundary = GetSpaceBoundaryByID(aimSpaceBoundaryId);
             aimSpaceBoundary.SurfaceAdjacentSpaceId = aimAdjacentSpaceID.ToString();
         }
@@ -702,13 +697,13 @@ namespace Autodesk.AnalyticalInformationModel
         /// <summary>
         /// This method sets the unit of the planar geometry element.
         /// </summary>
-        /// <param name="lenthUnit">The unit to be set to the planar geometry element.</param>
+        /// <param name="lengthUnit">The unit to be set to the planar geometry element.</param>
         /// <param name="aimPlanarGeometryId">Element Id of the planar geometry.</param>
-        public void SetPlanarGeometryUnit(AimEnumerations.LengthUnitEnum lenthUnit, int aimPlanarGeometryId)
+        public void SetPlanarGeometryUnit(AimEnumerations.LengthUnitEnum lengthUnit, int aimPlanarGeometryId)
         {
-            AddAPIJournal("SetPlanarGeometryUnit",lenthUnit,aimPlanarGeometryId);
+            AddAPIJournal("SetPlanarGeometryUnit",lengthUnit,aimPlanarGeometryId);
             AimPlanarGeometry aimPlanarGeometry = GetPlanarGeometryById(aimPlanarGeometryId);
-            aimPlanarGeometry.Unit = lenthUnit;
+            aimPlanarGeometry.Unit = lengthUnit;
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="aimSurface">the AimSurface object to add </param>
         public AimWarning AddSurface(AimSurface aimSurface)
         {
-            AddAPIJournal("AddSurface", new object[] { "GetSurfaceById(" + aimSurface?.Id + ")" });
+            AddAPIJournal("AddSurface", "GetSurfaceById(" + aimSurface?.Id + ")");
 
             if (aimSurface == null)
             {
@@ -39,7 +39,7 @@ namespace Autodesk.AnalyticalInformationModel
            
             AimCampus.AimSurfaceList.Add(aimSurface);
             
-            JournalMethodWithReturnParameter("AddSurface", aimSurface.Id, new object[] { CADObjectId});
+            JournalMethodWithReturnParameter("AddSurface", aimSurface.Id, CADObjectId);
             return aimSurface.Id;
 
         }
@@ -53,7 +53,7 @@ namespace Autodesk.AnalyticalInformationModel
             bool bSuccess = false;
             try
             {
-                 AimSurface ? aimSurface = GetSurfaceById(aimSurfaceID);
+                 AimSurface aimSurface = GetSurfaceById(aimSurfaceID);
                 if (aimSurface != null)
                 {
                     aimSurface.CADObjectId = CADObjectId;
@@ -67,24 +67,25 @@ namespace Autodesk.AnalyticalInformationModel
                 bSuccess = false;
             }
 
-            JournalMethodWithReturnParameter("SetSurfaceCADObjectId", bSuccess, new object[] { CADObjectId, aimSurfaceID });
+            JournalMethodWithReturnParameter("SetSurfaceCADObjectId", bSuccess, CADObjectId, aimSurfaceID);
             return bSuccess;
 
         }
 
         //get element by aimSurfaceID
-        public AimSurface ?  GetSurfaceById(int aimSurfaceID)
+        public AimSurface GetSurfaceById(int aimSurfaceID)
         {
-            AimBaseObject? ele = GetElementByElementId(aimSurfaceID);
+            AimBaseObject ele = GetElementByElementId(aimSurfaceID);
             if (ele == null)
             {
                 throw new AimInvalidValueException("Wrong aimSurfaceID");
             }
-            if (ele.GetType().Name.Equals("AimSurface"))
-            { }
-            else { throw new AimInvalidTypeException("ElementType is not AimSurface "); }
+            if (!ele.GetType().Name.Equals("AimSurface"))
+            {
+                throw new AimInvalidTypeException("ElementType is not AimSurface ");
+            }
             AddAPIComments("GetSurfaceById", "AimSurface[id:" + ele.Id + "]");
-            return (AimSurface?)ele;
+            return (AimSurface)ele;
         }
 
        
@@ -95,7 +96,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// Get all AimSurface in the AIM Campus
         /// </summary>
         /// <returns> the collection of AimSurfaces </returns>
-        public AimObjectCollection<AimSurface> ?  GetAllAimSurfaces()
+        public AimObjectCollection<AimSurface> GetAllAimSurfaces()
         {
 
             
@@ -110,7 +111,7 @@ namespace Autodesk.AnalyticalInformationModel
         {
             
             List<int> listSurfaceID = new List<int>();
-            AimObjectCollection<AimSurface>? colSurfaces = m_aimCampus.AimSurfaceList;
+            AimObjectCollection<AimSurface> colSurfaces = m_aimCampus.AimSurfaceList;
             foreach (AimSurface aimSurface in colSurfaces)
             {
                 listSurfaceID.Add(aimSurface.Id);
@@ -129,10 +130,10 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void  SetSurfaceName( string   name , int aimSurfaceID)
         {
-            AddAPIJournal("SetSurfaceName", new object[] { name, aimSurfaceID });
+            AddAPIJournal("SetSurfaceName", name, aimSurfaceID);
 
-            AimSurface ?  aimsurface = GetSurfaceById(aimSurfaceID);
-            aimsurface.Name = name;
+            AimSurface aimSurface = GetSurfaceById(aimSurfaceID);
+            aimSurface.Name = name;
                
         }
 
@@ -145,9 +146,9 @@ namespace Autodesk.AnalyticalInformationModel
 
         public  void SetSurfaceDescription (string description , int aimSurfaceID)
         {
-            AddAPIJournal("SetSurfaceDescription", new object[] { description, aimSurfaceID });
-            AimSurface ?  aimsurface = GetSurfaceById(aimSurfaceID);
-            aimsurface.Description = description;
+            AddAPIJournal("SetSurfaceDescription", description, aimSurfaceID);
+            AimSurface aimSurface = GetSurfaceById(aimSurfaceID);
+            aimSurface.Description = description;
                  
         }
 
@@ -158,15 +159,15 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="aimSurfaceID">AimSurface ID</param>
         public void   SetSurfaceType(AimEnumerations.AimSurfaceTypeEnum aimSurfaceType , int aimSurfaceID)
         {
-            AddAPIJournal("SetSurfaceType", new object[] { aimSurfaceType,aimSurfaceID });
-            AimSurface ?  aimsurface = GetSurfaceById(aimSurfaceID);
-            aimsurface.AimSurfaceType = aimSurfaceType;
+            AddAPIJournal("SetSurfaceType", aimSurfaceType, aimSurfaceID);
+            AimSurface aimSurface = GetSurfaceById(aimSurfaceID);
+            aimSurface.AimSurfaceType = aimSurfaceType;
                
         }
 
         public AimEnumerations.AimSurfaceTypeEnum GetSurfaceType(   int aimSurfaceID)
         {
-            AimEnumerations.AimSurfaceTypeEnum elementTypeEnum = (GetSurfaceById(aimSurfaceID)).AimSurfaceType;
+            AimEnumerations.AimSurfaceTypeEnum elementTypeEnum = GetSurfaceById(aimSurfaceID).AimSurfaceType;
             AddAPIComments("GetSurfaceType", elementTypeEnum);
             return elementTypeEnum ;
         }
@@ -178,10 +179,10 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="aimSurfaceID"> SurfaceID</param>
         public void SetSurfaceConstructionID( int aimConstructionID , int aimSurfaceID)
         {
-            AddAPIJournal("SetSurfaceConstructionID", new object[] { aimConstructionID, aimSurfaceID });
+            AddAPIJournal("SetSurfaceConstructionID", aimConstructionID, aimSurfaceID);
 
-            AimSurface? aimsurface = GetSurfaceById(aimSurfaceID);
-            aimsurface.AimConstructionIdRef = aimConstructionID.ToString();
+            AimSurface aimSurface = GetSurfaceById(aimSurfaceID);
+            aimSurface.AimConstructionIdRef = aimConstructionID.ToString();
                
         }
 
@@ -192,10 +193,10 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="aimSurfaceID"> SurfaceID</param>
         public  void SetSurfaceScheduleShadeId( int aimScheduleShadeId , int aimSurfaceID)
         {
-            AddAPIJournal("SetSurfaceScheduleShadeId", new object[] { aimScheduleShadeId, aimSurfaceID });
+            AddAPIJournal("SetSurfaceScheduleShadeId", aimScheduleShadeId, aimSurfaceID);
 
-            AimSurface? aimsurface = GetSurfaceById(aimSurfaceID);
-            aimsurface.ScheduleShadeIdRef = aimScheduleShadeId.ToString();
+            AimSurface aimSurface = GetSurfaceById(aimSurfaceID);
+            aimSurface.ScheduleShadeIdRef = aimScheduleShadeId.ToString();
                
         }
 
@@ -208,10 +209,10 @@ namespace Autodesk.AnalyticalInformationModel
       
         public void SetSurfaceExposedToSun(bool isExposedToSun , int aimSurfaceID)
         {
-            AddAPIJournal("SetSurfaceExposedToSun", new object[] { isExposedToSun, aimSurfaceID });
+            AddAPIJournal("SetSurfaceExposedToSun", isExposedToSun, aimSurfaceID);
 
-            AimSurface ?  aimsurface = GetSurfaceById(aimSurfaceID);
-            aimsurface.ExposedToSun = isExposedToSun;
+            AimSurface aimSurface = GetSurfaceById(aimSurfaceID);
+            aimSurface.ExposedToSun = isExposedToSun;
                 
         }
 
@@ -222,13 +223,13 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="aimSurfaceID"> SurfaceID</param>
         public void AddAdjacentSpace( int spaceID , int aimSurfaceID)
         {
-            AddAPIJournal("AddAdjacentSpace", new object[] { spaceID, aimSurfaceID });
+            AddAPIJournal("AddAdjacentSpace", spaceID, aimSurfaceID);
 
             AimAdjacentSpaceId aimAdjacentSpaceID = new AimAdjacentSpaceId();
             aimAdjacentSpaceID.SpaceIdRef = spaceID.ToString();
 
-            AimSurface ?  aimsurface = GetSurfaceById(aimSurfaceID);
-            aimsurface.AimAdjacentSpaceIdList.Add(aimAdjacentSpaceID);
+            AimSurface aimSurface = GetSurfaceById(aimSurfaceID);
+            aimSurface.AimAdjacentSpaceIdList.Add(aimAdjacentSpaceID);
                
         }
 
@@ -241,15 +242,15 @@ namespace Autodesk.AnalyticalInformationModel
         public void AddAdjacentSpace(int spaceID , AimEnumerations.AimSurfaceTypeEnum surfaceType, int aimSurfaceID)
         {
 
-            AddAPIJournal("AddAdjacentSpace", new object[] { spaceID, surfaceType, aimSurfaceID });
+            AddAPIJournal("AddAdjacentSpace", spaceID, surfaceType, aimSurfaceID);
 
             AimAdjacentSpaceId aimAdjacentSpaceID = new AimAdjacentSpaceId();
             aimAdjacentSpaceID.SpaceIdRef = spaceID.ToString();
             aimAdjacentSpaceID.SurfaceType = surfaceType;
 
 
-            AimSurface ?  aimsurface = GetSurfaceById(aimSurfaceID);
-            aimsurface.AimAdjacentSpaceIdList.Add(aimAdjacentSpaceID);   
+            AimSurface aimSurface = GetSurfaceById(aimSurfaceID);
+            aimSurface.AimAdjacentSpaceIdList.Add(aimAdjacentSpaceID);   
         }
 
 
@@ -260,38 +261,38 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="aimSurfaceId">AimSurface Id</param>
         public int AddOpening(int aimSurfaceId)
         {
-            AimOpening aimopening = new AimOpening();
-            GetSurfaceById(aimSurfaceId).AimOpeningList.Add(aimopening);
+            AimOpening aimOpening = new AimOpening();
+            GetSurfaceById(aimSurfaceId).AimOpeningList.Add(aimOpening);
             
-            JournalMethodWithReturnParameter("AddOpening", aimopening.Id, new object[] { aimSurfaceId });
-            return aimopening.Id;
+            JournalMethodWithReturnParameter("AddOpening", aimOpening.Id, aimSurfaceId);
+            return aimOpening.Id;
         }
 
         public int AddOpening(string  CADObjectId, int aimSurfaceId)
         {      
-            AimOpening aimopening = new AimOpening(CADObjectId);
-            GetSurfaceById(aimSurfaceId).AimOpeningList.Add(aimopening);
-            JournalMethodWithReturnParameter("AddOpening", aimopening.Id, new object[] { CADObjectId, aimSurfaceId });
-            return aimopening.Id;
+            AimOpening aimOpening = new AimOpening(CADObjectId);
+            GetSurfaceById(aimSurfaceId).AimOpeningList.Add(aimOpening);
+            JournalMethodWithReturnParameter("AddOpening", aimOpening.Id, CADObjectId, aimSurfaceId);
+            return aimOpening.Id;
         }
 
         public bool AddOpening(int aimOpeningId, int aimSurfaceId)
         {          
-            AddAPIJournal("AddOpening", new object[] { aimOpeningId,  aimSurfaceId });
+            AddAPIJournal("AddOpening", aimOpeningId, aimSurfaceId);
 
-            AimOpening? aimOpening = GetOpeningById(aimOpeningId);
+            AimOpening aimOpening = GetOpeningById(aimOpeningId);
             if (aimOpening == null) return false;
-            AimSurface aimsurface = GetSurfaceById(aimSurfaceId);
-            if (aimsurface.AimOpeningList.Contains(aimOpening) == false)
+            AimSurface aimSurface = GetSurfaceById(aimSurfaceId);
+            if (aimSurface.AimOpeningList.Contains(aimOpening) == false)
             {
-                aimsurface.AimOpeningList.Add(aimOpening);
+                aimSurface.AimOpeningList.Add(aimOpening);
                 return true;
             }
               return false;
         }
         public void AddOpening(AimOpening aimOpening, int aimSurfaceId)
         {
-            AddAPIJournal("AddOpening", new object[] { aimOpening, aimSurfaceId });
+            AddAPIJournal("AddOpening", aimOpening, aimSurfaceId);
 
             if (aimOpening != null)
             {
@@ -308,19 +309,20 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         /// <param name="aimOpeningId">the AimOpening Id </param>
       
-        public AimOpening ?   GetOpeningById( int aimOpeningId)
+        public AimOpening GetOpeningById( int aimOpeningId)
         {
-            AddAPIJournal("GetOpeningById", new object[] { aimOpeningId });
+            AddAPIJournal("GetOpeningById", aimOpeningId);
 
-            AimBaseObject? ele = GetElementByElementId(aimOpeningId);
+            AimBaseObject ele = GetElementByElementId(aimOpeningId);
             if (ele == null)
             {
                 throw new AimInvalidValueException("Wrong aimOpeningId");
             }
-            if (ele.GetType().Name.Equals("AimOpening"))
-            { }
-            else { throw new AimInvalidTypeException("ElementType is not AimOpening "); }
-            return (AimOpening ?)ele;
+            if (!ele.GetType().Name.Equals("AimOpening"))
+            {
+                throw new AimInvalidTypeException("ElementType is not AimOpening ");
+            }
+            return (AimOpening)ele;
         }
 
 
@@ -332,9 +334,9 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void SetOpeningName(string openingName, int aimOpeningId)
         {
-            AddAPIJournal("SetOpeningName", new object[] { openingName, aimOpeningId });
+            AddAPIJournal("SetOpeningName", openingName, aimOpeningId);
 
-            AimOpening? aimOpening = GetOpeningById(aimOpeningId);
+            AimOpening aimOpening = GetOpeningById(aimOpeningId);
             aimOpening.Name = openingName;
         }
 
@@ -345,9 +347,9 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="openingDescription">Opening Description</param>
         public void SetOpeningDescription(string  openingDescription, int aimOpeningId)
         {
-            AddAPIJournal("SetOpeningDescription", new object[] { openingDescription, aimOpeningId });
+            AddAPIJournal("SetOpeningDescription", openingDescription, aimOpeningId);
 
-            AimOpening? aimOpening = GetOpeningById(aimOpeningId);
+            AimOpening aimOpening = GetOpeningById(aimOpeningId);
             aimOpening.Description = openingDescription;
         }
 
@@ -358,17 +360,17 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="windowTypeId"> the AimWindowType ID</param>
         public void SetOpeningWindowType(int windowTypeId, int aimOpeningId)
         {
-            AddAPIJournal("SetOpeningWindowType", new object[] { windowTypeId, aimOpeningId });
+            AddAPIJournal("SetOpeningWindowType", windowTypeId, aimOpeningId);
 
-            AimOpening? aimOpening = GetOpeningById(aimOpeningId);
+            AimOpening aimOpening = GetOpeningById(aimOpeningId);
             aimOpening.AimWindowTypeIdRef = windowTypeId.ToString();
         }
 
         public void SetOpeningConstructionID(int constructionID,  int aimOpeningId)
         {
-            AddAPIJournal("SetOpeningConstructionID", new object[] { constructionID, aimOpeningId });
+            AddAPIJournal("SetOpeningConstructionID", constructionID, aimOpeningId);
 
-            AimOpening? aimOpening = GetOpeningById(aimOpeningId);
+            AimOpening aimOpening = GetOpeningById(aimOpeningId);
             aimOpening.AimConstructionIdRef = constructionID.ToString();
 
         }
@@ -381,10 +383,10 @@ namespace Autodesk.AnalyticalInformationModel
         /// 
         public int AddOpeningShadeControl(int aimOpeningId)
         {
-            AimOpening? aimOpening = GetOpeningById(aimOpeningId);
+            AimOpening aimOpening = GetOpeningById(aimOpeningId);
             AimShadeControl aimShadeControl = new AimShadeControl();
             aimOpening.AimShadeControl = aimShadeControl;
-            JournalMethodWithReturnParameter("AddOpeningShadeControl", aimShadeControl.Id, new object[] { aimOpeningId });
+            JournalMethodWithReturnParameter("AddOpeningShadeControl", aimShadeControl.Id, aimOpeningId);
             return aimShadeControl.Id;
         }
 
@@ -396,9 +398,9 @@ namespace Autodesk.AnalyticalInformationModel
       
         public void SetOpeningU_value(double u_value, int aimOpeningId)
         {
-            AddAPIJournal("SetOpeningU_value", new object[] { u_value, aimOpeningId });
+            AddAPIJournal("SetOpeningU_value", u_value, aimOpeningId);
 
-            AimOpening? aimOpening = GetOpeningById(aimOpeningId);
+            AimOpening aimOpening = GetOpeningById(aimOpeningId);
             if (aimOpening.AimU_value == null)
             {
                 aimOpening.AimU_value = new AimU_value();
@@ -416,9 +418,9 @@ namespace Autodesk.AnalyticalInformationModel
         public void SetOpeningShadingCoeff(double shadingCoeff, int aimOpeningId)
         {
 
-            AddAPIJournal("SetOpeningShadingCoeff", new object[] { shadingCoeff, aimOpeningId });
+            AddAPIJournal("SetOpeningShadingCoeff", shadingCoeff, aimOpeningId);
 
-            AimOpening? aimOpening = GetOpeningById(aimOpeningId);
+            AimOpening aimOpening = GetOpeningById(aimOpeningId);
             if (aimOpening.AimShadingCoeff == null)
             {
                 aimOpening.AimShadingCoeff = new AimShadingCoeff();
@@ -437,9 +439,9 @@ namespace Autodesk.AnalyticalInformationModel
             AimSolarHeatGainCoeff aimSolarHeatGainCoeff = new AimSolarHeatGainCoeff();
             aimSolarHeatGainCoeff.SolarIncidentAngle = solarIncidentAngle;
             aimSolarHeatGainCoeff.ElementValue = coeffValue;
-            AimOpening? aimOpening = GetOpeningById(aimOpeningId);
+            AimOpening aimOpening = GetOpeningById(aimOpeningId);
             aimOpening.AimSolarHeatGainCoeffList.Add(aimSolarHeatGainCoeff);
-            JournalMethodWithReturnParameter("AddOpeningSolarHeatGainCoeff", aimSolarHeatGainCoeff.Id, new object[] { solarIncidentAngle , coeffValue , aimOpeningId });
+            JournalMethodWithReturnParameter("AddOpeningSolarHeatGainCoeff", aimSolarHeatGainCoeff.Id, solarIncidentAngle, coeffValue, aimOpeningId);
             return aimSolarHeatGainCoeff.Id;
         }
 
@@ -452,9 +454,9 @@ namespace Autodesk.AnalyticalInformationModel
         {
             AimTransmittance aimTransmittance = new AimTransmittance();
             aimTransmittance.ElementValue = transmittanceValue;
-            AimOpening? aimOpening = GetOpeningById(aimOpeningId);
+            AimOpening aimOpening = GetOpeningById(aimOpeningId);
             aimOpening.AimTransmittanceList.Add(aimTransmittance);
-            JournalMethodWithReturnParameter("AddOpeningTransmittance", aimTransmittance.Id, new object[] { transmittanceValue, aimOpeningId });
+            JournalMethodWithReturnParameter("AddOpeningTransmittance", aimTransmittance.Id, transmittanceValue, aimOpeningId);
             return aimTransmittance.Id;
         }
 
@@ -467,9 +469,9 @@ namespace Autodesk.AnalyticalInformationModel
         {
             AimReflectance aimReflectance = new AimReflectance();
             aimReflectance.ElementValue = reflectanceValue;
-            AimOpening? aimOpening = GetOpeningById(aimOpeningId);
+            AimOpening aimOpening = GetOpeningById(aimOpeningId);
             aimOpening.AimReflectanceList.Add(aimReflectance);
-            JournalMethodWithReturnParameter("AddOpeningReflectance", aimReflectance.Id, new object[] { reflectanceValue, aimOpeningId });
+            JournalMethodWithReturnParameter("AddOpeningReflectance", aimReflectance.Id, reflectanceValue, aimOpeningId);
             return aimReflectance.Id;
         }
       
@@ -481,9 +483,9 @@ namespace Autodesk.AnalyticalInformationModel
  
         public void SetOpeningGlazeConductivity(double glazeConductivity, int aimOpeningId)
         {
-            AddAPIJournal("SetOpeningGlazeConductivity", new object[] { glazeConductivity, aimOpeningId });
+            AddAPIJournal("SetOpeningGlazeConductivity", glazeConductivity, aimOpeningId);
 
-            AimOpening? aimOpening = GetOpeningById(aimOpeningId);
+            AimOpening aimOpening = GetOpeningById(aimOpeningId);
             if (aimOpening.AimGlazeConductivity == null)
             {
                 aimOpening.AimGlazeConductivity = new AimGlazeConductivity();
@@ -501,9 +503,9 @@ namespace Autodesk.AnalyticalInformationModel
         {
                 AimEmittance aimEmittance = new AimEmittance();
                 aimEmittance.ElementValue = aimEmittanceValue;
-                AimOpening? aimOpening = GetOpeningById(aimOpeningId);
+                AimOpening aimOpening = GetOpeningById(aimOpeningId);
                 aimOpening.AimEmittanceList.Add(aimEmittance);
-                JournalMethodWithReturnParameter("AddOpeningEmittance", aimEmittance.Id, new object[] { aimEmittanceValue, aimOpeningId });
+                JournalMethodWithReturnParameter("AddOpeningEmittance", aimEmittance.Id, aimEmittanceValue, aimOpeningId);
                 return aimEmittance.Id;
         }
 
@@ -517,7 +519,7 @@ namespace Autodesk.AnalyticalInformationModel
             GetOpeningById(aimOpeningId);
             AimSetback aimSetback = new AimSetback();
             GetOpeningById(aimOpeningId).AimSetback = aimSetback;
-            JournalMethodWithReturnParameter("AddOpeningSetBack", aimSetback.Id, new object[] { aimOpeningId });
+            JournalMethodWithReturnParameter("AddOpeningSetBack", aimSetback.Id, aimOpeningId);
             return aimSetback.Id;
         }
 
@@ -528,9 +530,9 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="naturalVentHiTemp"> the NaturalVentHiTemp</param>
         public void SetOpeningNaturalVentHiTemp( double naturalVentHiTemp, int aimOpeningId)
         {
-            AddAPIJournal("SetOpeningNaturalVentHiTemp", new object[] { naturalVentHiTemp, aimOpeningId });
+            AddAPIJournal("SetOpeningNaturalVentHiTemp", naturalVentHiTemp, aimOpeningId);
 
-            AimOpening? aimOpening = GetOpeningById(aimOpeningId);
+            AimOpening aimOpening = GetOpeningById(aimOpeningId);
             if (aimOpening.AimNaturalVentHiTemp == null)
                 aimOpening.AimNaturalVentHiTemp = new AimNaturalVentHiTemp();
             aimOpening.AimNaturalVentHiTemp.ElementValue = naturalVentHiTemp;
@@ -545,9 +547,9 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void SetOpeningNaturalVentLoTemp(double naturalVentLoTemp, int aimOpeningId)
         {
-            AddAPIJournal("SetOpeningNaturalVentLoTemp", new object[] { naturalVentLoTemp, aimOpeningId });
+            AddAPIJournal("SetOpeningNaturalVentLoTemp", naturalVentLoTemp, aimOpeningId);
 
-            AimOpening? aimOpening = GetOpeningById(aimOpeningId);
+            AimOpening aimOpening = GetOpeningById(aimOpeningId);
             if (aimOpening.AimNaturalVentLoTemp == null)
                 aimOpening.AimNaturalVentLoTemp = new AimNaturalVentLoTemp();
             aimOpening.AimNaturalVentLoTemp.ElementValue = naturalVentLoTemp;
@@ -562,7 +564,7 @@ namespace Autodesk.AnalyticalInformationModel
         public void SetOpeningNaturalVentOccDep(bool naturalVentOccDep, int aimOpeningId)
         {
 
-            AddAPIJournal("SetOpeningNaturalVentOccDep", new object[] { naturalVentOccDep, aimOpeningId });
+            AddAPIJournal("SetOpeningNaturalVentOccDep", naturalVentOccDep, aimOpeningId);
 
             GetOpeningById(aimOpeningId).NaturalVentOccDep = naturalVentOccDep;
 
@@ -580,14 +582,14 @@ namespace Autodesk.AnalyticalInformationModel
             GetOpeningById(aimOpeningId);
             AimRectangularGeometry aimRectangularGeometry = new AimRectangularGeometry();
             GetOpeningById(aimOpeningId).AimRectangularGeometry = aimRectangularGeometry;
-            JournalMethodWithReturnParameter("AddOpeningRectangularGeometry", aimRectangularGeometry.Id, new object[] { aimOpeningId });
+            JournalMethodWithReturnParameter("AddOpeningRectangularGeometry", aimRectangularGeometry.Id, aimOpeningId);
             return aimRectangularGeometry.Id;
         }
 
         public void SetOpeningRectangularGeometry(int aimRectangularGeometryID, int aimOpeningId)
         {
 
-            AddAPIJournal("SetOpeningRectangularGeometry", new object[] { aimRectangularGeometryID, aimOpeningId });
+            AddAPIJournal("SetOpeningRectangularGeometry", aimRectangularGeometryID, aimOpeningId);
 
             GetOpeningById(aimOpeningId).AimRectangularGeometry = GetRectangularGeometryById(aimRectangularGeometryID);
 
@@ -599,16 +601,16 @@ namespace Autodesk.AnalyticalInformationModel
         /// <returns>AimPlanarGeometry</returns>
         public int AddOpeningPlanarGeometry(int aimOpeningId)
         {     
-            AimOpening? aimOpening = GetOpeningById(aimOpeningId);
+            AimOpening aimOpening = GetOpeningById(aimOpeningId);
             AimPlanarGeometry aimPlanarGeometry = new AimPlanarGeometry();
             aimOpening.AimPlanarGeometry = aimPlanarGeometry;
-            JournalMethodWithReturnParameter("AddOpeningPlanarGeometry", aimPlanarGeometry.Id, new object[] { aimOpeningId });
+            JournalMethodWithReturnParameter("AddOpeningPlanarGeometry", aimPlanarGeometry.Id, aimOpeningId);
             return aimPlanarGeometry.Id;
         }
 
         public void SetOpeningPlanarGeometry(int aimPlanarGeometryId, int aimOpeningId)
         {
-            AddAPIJournal("SetOpeningPlanarGeometry", new object[] { aimPlanarGeometryId, aimOpeningId });
+            AddAPIJournal("SetOpeningPlanarGeometry", aimPlanarGeometryId, aimOpeningId);
 
             GetOpeningById(aimOpeningId).AimPlanarGeometry = GetPlanarGeometryById(aimPlanarGeometryId);
 
@@ -625,9 +627,9 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void SetOpeningType(AimEnumerations.AimOpeningTypeEnum openingType, AimEnumerations.ShadeOperationEnum interiorShadeType, AimEnumerations.ShadeOperationEnum exteriorShadeType, int aimOpeningId)
         {
-            AddAPIJournal("SetOpeningType", new object[] { openingType, interiorShadeType, exteriorShadeType, aimOpeningId });
+            AddAPIJournal("SetOpeningType", openingType, interiorShadeType, exteriorShadeType, aimOpeningId);
 
-            AimOpening? aimOpening = GetOpeningById(aimOpeningId);
+            AimOpening aimOpening = GetOpeningById(aimOpeningId);
             aimOpening.AimOpeningType = openingType;
             aimOpening.InteriorShadeType = interiorShadeType;
             aimOpening.ExteriorShadeType = exteriorShadeType;
@@ -639,9 +641,9 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="openingType"> the AimOpeningTypeEnum type</param>
         public void SetOpeningType(AimEnumerations.AimOpeningTypeEnum openingType , int aimOpeningId)
         {
-            AddAPIJournal("SetOpeningType", new object[] { openingType, aimOpeningId });
+            AddAPIJournal("SetOpeningType", openingType, aimOpeningId);
 
-            AimOpening? aimOpening = GetOpeningById(aimOpeningId);
+            AimOpening aimOpening = GetOpeningById(aimOpeningId);
             aimOpening.AimOpeningType = openingType;
         }
 
@@ -669,14 +671,15 @@ namespace Autodesk.AnalyticalInformationModel
         /// <returns> AimPersonInfo</returns>
         public AimPersonInfo GetPersonInfoByID(int personId)
         {
-            AimBaseObject? ele = GetElementByElementId(personId);
+            AimBaseObject ele = GetElementByElementId(personId);
             if (ele == null)
             {
                 throw new AimInvalidValueException("Wrong aimPersonInfoID");
             }
-            if (ele.GetType().Name.Equals("AimPersonInfo"))
-            { }
-            else { throw new AimInvalidTypeException("ElementType is not AimPersonInfo "); }
+            if (!ele.GetType().Name.Equals("AimPersonInfo"))
+            {
+                throw new AimInvalidTypeException("ElementType is not AimPersonInfo ");
+            }
             AddAPIComments("GetPersonInfoByID", "AimPersonInfo[id:" + ele.Id + "]");
             return (AimPersonInfo)ele;
 
@@ -708,7 +711,7 @@ namespace Autodesk.AnalyticalInformationModel
 
 
 
-            AddAPIJournal("SetDocumentHistoryCreatedBy", new object[] { personId, programId, changeDateTime });
+            AddAPIJournal("SetDocumentHistoryCreatedBy", personId, programId, changeDateTime);
 
         }
 
@@ -729,7 +732,7 @@ namespace Autodesk.AnalyticalInformationModel
 
             m_AimDocumentHistory.CreatedBy = createdBy;
 
-            AddAPIJournal("SetDocumentHistoryCreatedBy", new object[] { personId, programId, changeDateTime, CADModelID });
+            AddAPIJournal("SetDocumentHistoryCreatedBy", personId, programId, changeDateTime, CADModelID);
 
         }
 
@@ -753,7 +756,7 @@ namespace Autodesk.AnalyticalInformationModel
 
              m_AimDocumentHistory.ModifiedBy.Add(modifiedBy);
 
-            AddAPIJournal("AddDocumentHistoryModifiedBy", new object[] { personId, programId, changeDateTime});
+            AddAPIJournal("AddDocumentHistoryModifiedBy", personId, programId, changeDateTime);
 
         }
 
@@ -784,14 +787,15 @@ namespace Autodesk.AnalyticalInformationModel
         /// <returns> AimProgramInfo</returns>
         public AimProgramInfo GetProgramInfoByID(int aimProgramInfoID)
         {
-            AimBaseObject? ele = GetElementByElementId(aimProgramInfoID);
+            AimBaseObject ele = GetElementByElementId(aimProgramInfoID);
             if (ele == null)
             {
                 throw new AimInvalidValueException("Wrong aimProgramInfoID");
             }
-            if (ele.GetType().Name.Equals("AimProgramInfo"))
-            { }
-            else { throw new AimInvalidTypeException("ElementType is not AimProgramInfo "); }
+            if (!ele.GetType().Name.Equals("AimProgramInfo"))
+            {
+                throw new AimInvalidTypeException("ElementType is not AimProgramInfo ");
+            }
             AddAPIComments("GetProgramInfoByID", "AimProgramInfo[id:" + ele.Id + "]");
             return (AimProgramInfo)ele;
 
@@ -804,10 +808,10 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="id"> the id for the AimProgramInfo</param>    
         public void SetIdForProgramInfo(string  id, int aimProgramInfoID)
         {
-            AddAPIJournal("SetIdForProgramInfo", new object[] { id , aimProgramInfoID });
+            AddAPIJournal("SetIdForProgramInfo", id, aimProgramInfoID);
 
-            AimProgramInfo ProgramInfo = GetProgramInfoByID(aimProgramInfoID);
-            ProgramInfo.ProgramInfoID = id;
+            AimProgramInfo programInfo = GetProgramInfoByID(aimProgramInfoID);
+            programInfo.ProgramInfoID = id;
         }
 
         /// <summary>
@@ -818,10 +822,10 @@ namespace Autodesk.AnalyticalInformationModel
         public void SetCompanyNameForProgramInfo(string  companyName, int aimProgramInfoID)
         {
 
-            AddAPIJournal("SetCompanyNameForProgramInfo", new object[] { companyName, aimProgramInfoID });
+            AddAPIJournal("SetCompanyNameForProgramInfo", companyName, aimProgramInfoID);
 
-            AimProgramInfo ProgramInfo = GetProgramInfoByID(aimProgramInfoID);
-            ProgramInfo.CompanyName = companyName;
+            AimProgramInfo programInfo = GetProgramInfoByID(aimProgramInfoID);
+            programInfo.CompanyName = companyName;
         }
 
         /// <summary>
@@ -831,10 +835,10 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="productName"> the product Name for the AimProgramInfo</param> 
         public void   SetProductNameForProgramInfo(string productName, int aimProgramInfoID)
         {
-            AddAPIJournal("SetProductNameForProgramInfo", new object[] { productName, aimProgramInfoID });
+            AddAPIJournal("SetProductNameForProgramInfo", productName, aimProgramInfoID);
 
-            AimProgramInfo ProgramInfo = GetProgramInfoByID(aimProgramInfoID);
-            ProgramInfo.ProductName = productName;
+            AimProgramInfo programInfo = GetProgramInfoByID(aimProgramInfoID);
+            programInfo.ProductName = productName;
         }
 
         /// <summary>
@@ -845,9 +849,9 @@ namespace Autodesk.AnalyticalInformationModel
 
         public  void SetVersionForProgramInfo(string version, int aimProgramInfoID)
         {
-            AddAPIJournal("SetVersionForProgramInfo", new object[] { version, aimProgramInfoID });
-            AimProgramInfo ProgramInfo = GetProgramInfoByID(aimProgramInfoID);
-            ProgramInfo.Version = version;
+            AddAPIJournal("SetVersionForProgramInfo", version, aimProgramInfoID);
+            AimProgramInfo programInfo = GetProgramInfoByID(aimProgramInfoID);
+            programInfo.Version = version;
         }
 
         /// <summary>
@@ -857,10 +861,10 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="platform"> the platform for the AimProgramInfo</param> 
         public  void SetPlatformForProgramInfo(string platform, int aimProgramInfoID)
         {
-            AddAPIJournal("SetPlatformForProgramInfo", new object[] { platform, aimProgramInfoID });
+            AddAPIJournal("SetPlatformForProgramInfo", platform, aimProgramInfoID);
 
-            AimProgramInfo ProgramInfo = GetProgramInfoByID(aimProgramInfoID);
-            ProgramInfo.Platform = platform;
+            AimProgramInfo programInfo = GetProgramInfoByID(aimProgramInfoID);
+            programInfo.Platform = platform;
         }
 
         /// <summary>
@@ -872,12 +876,12 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="type"> the type for the AimProgramInfo ProjectEntity</param>  
         public void AddProgramInfoProjectEntity(string   uri, string  guid, AimEnumerations.AimEntityTypeEnum type, int aimProgramInfoID)
         {
-            AddAPIJournal("AddProgramInfoProjectEntity", new object[] { uri, guid, type, aimProgramInfoID });
+            AddAPIJournal("AddProgramInfoProjectEntity", uri, guid, type, aimProgramInfoID);
 
             AimProjectEntity aimProjectEntity = new AimProjectEntity(new AimURI(uri), new AimGUID(type, guid));
 
-            AimProgramInfo ProgramInfo = GetProgramInfoByID(aimProgramInfoID);
-            ProgramInfo.ProjectEntityList.Add(aimProjectEntity);
+            AimProgramInfo programInfo = GetProgramInfoByID(aimProgramInfoID);
+            programInfo.ProjectEntityList.Add(aimProjectEntity);
         }
 
         /// <summary>
@@ -887,10 +891,10 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="value"> the actual value of the Middle Name</param>
         public void SetPersonInfoMiddleName(string value, int aimPersonId)
         {
-            AddAPIJournal("SetPersonInfoMiddleName", new object[] { value, aimPersonId });
+            AddAPIJournal("SetPersonInfoMiddleName", value, aimPersonId);
 
-            AimPersonInfo ?  person = GetPersonInfoByID(aimPersonId);
-            ((AimPersonInfo )person).MiddleName = value;
+            AimPersonInfo person = GetPersonInfoByID(aimPersonId);
+            person.MiddleName = value;
         }
 
         /// <summary>
@@ -900,10 +904,10 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="value"> the actual value of the AimAddress1</param>
         public void SetPersonInfoAddress1(string value, int aimPersonId)
         {
-            AddAPIJournal("SetPersonInfoAddress1", new object[] { value, aimPersonId });
+            AddAPIJournal("SetPersonInfoAddress1", value, aimPersonId);
 
-            AimPersonInfo? person = GetPersonInfoByID(aimPersonId);
-            ((AimPersonInfo)person).Address1 = value;
+            AimPersonInfo person = GetPersonInfoByID(aimPersonId);
+            person.Address1 = value;
         }
 
         /// <summary>
@@ -913,10 +917,10 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="value"> the actual value of the AimAddress2</param>
         public void SetPersonInfoAddress2(string value, int aimPersonId)
         {
-            AddAPIJournal("SetPersonInfoAddress2", new object[] { value, aimPersonId });
+            AddAPIJournal("SetPersonInfoAddress2", value, aimPersonId);
 
-            AimPersonInfo? person = GetPersonInfoByID(aimPersonId);
-            ((AimPersonInfo)person).Address2 = value;
+            AimPersonInfo person = GetPersonInfoByID(aimPersonId);
+            person.Address2 = value;
         }
 
         /// <summary>
@@ -926,10 +930,10 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="value"> the actual value of the AimCity</param>
         public void SetPersonInfoCity(string value, int aimPersonId)
         {
-            AddAPIJournal("SetPersonInfoCity", new object[] { value, aimPersonId });
+            AddAPIJournal("SetPersonInfoCity", value, aimPersonId);
 
-            AimPersonInfo ?  person = GetPersonInfoByID(aimPersonId);
-            ((AimPersonInfo )person).City = value;
+            AimPersonInfo person = GetPersonInfoByID(aimPersonId);
+            person.City = value;
         }
 
         /// <summary>
@@ -939,10 +943,10 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="value"> the actual value of the AimState</param>
         public void SetPersonInfoState(string value, int aimPersonId)
         {
-            AddAPIJournal("SetPersonInfoState", new object[] { value, aimPersonId });
+            AddAPIJournal("SetPersonInfoState", value, aimPersonId);
 
-            AimPersonInfo? person = GetPersonInfoByID(aimPersonId);
-            ((AimPersonInfo)person).State = value;
+            AimPersonInfo person = GetPersonInfoByID(aimPersonId);
+            person.State = value;
         }
 
         /// <summary>
@@ -952,10 +956,10 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="value"> the actual value of the AimZipCode</param>
         public void SetPersonInfoZipCode(string value, int aimPersonId)
         {
-            AddAPIJournal("SetPersonInfoZipCode", new object[] { value, aimPersonId });
+            AddAPIJournal("SetPersonInfoZipCode", value, aimPersonId);
 
-            AimPersonInfo ?  person = GetPersonInfoByID(aimPersonId);
-            ((AimPersonInfo )person).ZipCode = value;
+            AimPersonInfo person = GetPersonInfoByID(aimPersonId);
+            person.ZipCode = value;
         }
 
         /// <summary>
@@ -965,10 +969,10 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="value"> the actual value of the AimCountry</param>
         public void SetPersonInfoCountry(string value, int aimPersonId)
         {
-            AddAPIJournal("SetPersonInfoCountry", new object[] { value, aimPersonId });
+            AddAPIJournal("SetPersonInfoCountry", value, aimPersonId);
 
-            AimPersonInfo ?  person = GetPersonInfoByID(aimPersonId);
-            ((AimPersonInfo )person).Country = value;
+            AimPersonInfo person = GetPersonInfoByID(aimPersonId);
+            person.Country = value;
         }
 
         /// <summary>
@@ -978,10 +982,10 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="value"> the actual value of the AimPhoneNumber</param>
         public void SetPersonInfoPhoneNumber(string value, int aimPersonId)
         {
-            AddAPIJournal("SetPersonInfoPhoneNumber", new object[] { value, aimPersonId });
+            AddAPIJournal("SetPersonInfoPhoneNumber", value, aimPersonId);
 
-            AimPersonInfo ?  person = GetPersonInfoByID(aimPersonId);
-            ((AimPersonInfo )person).PhoneNumber = value;
+            AimPersonInfo person = GetPersonInfoByID(aimPersonId);
+            person.PhoneNumber = value;
         }
 
         /// <summary>
@@ -991,10 +995,10 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="value"> the actual value of the AimEmail1Address</param>
         public void SetPersonInfoEmail1Address(string value, int aimPersonId)
         {
-            AddAPIJournal("SetPersonInfoEmail1Address", new object[] { value, aimPersonId });
+            AddAPIJournal("SetPersonInfoEmail1Address", value, aimPersonId);
 
-            AimPersonInfo? person = GetPersonInfoByID(aimPersonId);
-            ((AimPersonInfo)person).Email1Address = value;
+            AimPersonInfo person = GetPersonInfoByID(aimPersonId);
+            person.Email1Address = value;
         }
 
         /// <summary>
@@ -1004,10 +1008,10 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="value"> the actual value of the AimCompanyName</param>
         public void SetPersonInfoCompanyName(string value, int aimPersonId)
         {
-            AddAPIJournal("SetPersonInfoCompanyName", new object[] { value, aimPersonId });
+            AddAPIJournal("SetPersonInfoCompanyName", value, aimPersonId);
 
-            AimPersonInfo? person = GetPersonInfoByID(aimPersonId);
-            ((AimPersonInfo)person).CompanyName = value;
+            AimPersonInfo person = GetPersonInfoByID(aimPersonId);
+            person.CompanyName = value;
         }
 
         /// <summary>
@@ -1028,18 +1032,19 @@ namespace Autodesk.AnalyticalInformationModel
         /// </summary>
         /// <param name="aimZoneHVACEquipmentId"> AimZoneHVACEquipment ID</param> 
         /// <returns> AimZoneHVACEquipment</returns>
-        public AimZoneHVACEquipment   GetZoneHVACEquipmentByID(int aimZoneHVACEquipmentId)
+        public AimZoneHVACEquipment GetZoneHVACEquipmentByID(int aimZoneHVACEquipmentId)
         {
-            AimBaseObject? ele = GetElementByElementId(aimZoneHVACEquipmentId);
+            AimBaseObject ele = GetElementByElementId(aimZoneHVACEquipmentId);
             if (ele == null)
             {
                 throw new AimInvalidValueException("Wrong aimZoneHVACEquipmentId");
             }
-            if (ele.GetType().Name.Equals("AimZoneHVACEquipment"))
-            { }
-            else { throw new AimInvalidTypeException("ElementType is not AimZoneHVACEquipment "); }
+            if (!ele.GetType().Name.Equals("AimZoneHVACEquipment"))
+            {
+                throw new AimInvalidTypeException("ElementType is not AimZoneHVACEquipment ");
+            }
             AddAPIComments("GetZoneHVACEquipmentByID", "AimZoneHVACEquipment[id:" + ele.Id + "]");
-            return (AimZoneHVACEquipment  )ele;
+            return (AimZoneHVACEquipment)ele;
 
         }
 
@@ -1050,7 +1055,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="aimEquipmentId"> AimZoneHVACEquipment Id </param>
         public  void SetZoneHVACEquipmentName(string  name , int aimEquipmentId)
         {
-            AddAPIJournal("SetZoneHVACEquipmentName", new object[] { name, aimEquipmentId });
+            AddAPIJournal("SetZoneHVACEquipmentName", name, aimEquipmentId);
 
             AimZoneHVACEquipment aimZoneHVACEquipment = GetZoneHVACEquipmentByID(aimEquipmentId);
             aimZoneHVACEquipment.Name = name;
@@ -1064,8 +1069,8 @@ namespace Autodesk.AnalyticalInformationModel
         {
             AddAPIComments("GetZoneHVACEquipmentName", "ZoneHVACEquipment[id:" + aimEquipmentId + "]");
 
-            AimZoneHVACEquipment ? aimEquipmentSlaveZone = GetZoneHVACEquipmentByID(aimEquipmentId);
-            return aimEquipmentSlaveZone.Name ;
+            AimZoneHVACEquipment aimZoneHVACEquipment = GetZoneHVACEquipmentByID(aimEquipmentId);
+            return aimZoneHVACEquipment.Name ;
         }
     }
 }

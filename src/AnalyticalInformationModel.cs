@@ -7,15 +7,14 @@ using static Autodesk.AnalyticalInformationModel.Model.AimEnumerations;
 using Autodesk.AnalyticalInformationModel.Warning;
 using System.IO;
 using Autodesk.AnalyticalInformationModel.Attribute;
-using static Autodesk.AnalyticalInformationModel.AIMNativeInterface;
 
 namespace Autodesk.AnalyticalInformationModel
 {
     public partial class AnalyticalInformationModel : AimBaseObject
     {
 
-        private AIMNativeInterface AimNativeInterface;
-        bool m_bEnableDebugModel;
+        private AIMNativeInterface m_aimNativeInterface;
+        bool m_bEnableDebugMode;
         private AimAPIJournal m_aimAPIJournal;
         bool m_bIgnoreConstructionsAndWindowTypes;
         bool m_bOrderPolyLoopVertexesForComparison;
@@ -81,7 +80,7 @@ namespace Autodesk.AnalyticalInformationModel
 
         public bool EnableDebugMode
         {
-            get { return m_bEnableDebugModel; }
+            get { return m_bEnableDebugMode; }
         }
 
         public bool IgnoreConstructionsAndWindowTypes
@@ -266,8 +265,8 @@ namespace Autodesk.AnalyticalInformationModel
 
         public void SetDebugMode(bool isDebugModelEnabled, string journalFilePath)
         {
-            m_bEnableDebugModel = isDebugModelEnabled;
-            if (m_bEnableDebugModel)
+            m_bEnableDebugMode = isDebugModelEnabled;
+            if (m_bEnableDebugMode)
             {
                 m_aimAPIJournal = new AimAPIJournal(journalFilePath);
                 if (m_aimAPIJournal != null)
@@ -414,7 +413,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// <returns></returns>
         public bool SetCADObjectId(string CADObjectId, int elementId)
         {
-            bool isSetCADObjectIdSucessful = false;
+            bool isSetCADObjectIdSuccessful = false;
 
             try
             {
@@ -422,17 +421,17 @@ namespace Autodesk.AnalyticalInformationModel
                 if (element != null)
                 {
                     element.CADObjectId = CADObjectId;
-                    isSetCADObjectIdSucessful = true;
+                    isSetCADObjectIdSuccessful = true;
                 }
             }
-            catch (System.Exception e)
+            catch (System.Exception)
             {
-                isSetCADObjectIdSucessful = false;
+                isSetCADObjectIdSuccessful = false;
             }
 
-            JournalMethodWithReturnParameter("SetCADObjectId", isSetCADObjectIdSucessful, CADObjectId, elementId);
+            JournalMethodWithReturnParameter("SetCADObjectId", isSetCADObjectIdSuccessful, CADObjectId, elementId);
 
-            return isSetCADObjectIdSucessful;
+            return isSetCADObjectIdSuccessful;
         }
 
         /// <summary>
@@ -588,7 +587,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// <param name="aimNativeInterface"></param>
         public void SetCallBackFunction(AIMNativeInterface aimNativeInterface)
         {
-            this.AimNativeInterface = aimNativeInterface;
+            m_aimNativeInterface = aimNativeInterface;
         }
 
         /// <summary>
@@ -600,11 +599,9 @@ namespace Autodesk.AnalyticalInformationModel
         /// <returns></returns>
         public string RequestInfoFromHost(AimEnumerations.InfoRequestTypeEnum infoType, string Id, string CADObjectId)
         {
-            if (AimNativeInterface != null)
+            if (m_aimNativeInterface != null)
             {
-                string s = AimNativeInterface.RequestInfoFromHost(infoType, Id, CADObjectId);
-
-                return s;
+                return m_aimNativeInterface.RequestInfoFromHost(infoType, Id, CADObjectId);
             }
             return "";
         }
@@ -617,9 +614,8 @@ namespace Autodesk.AnalyticalInformationModel
 
                 m_aimCampus.Name = modelName;
             }
-            catch (System.Exception e)
+            catch (System.Exception)
             {
-                string sErrMsg = e.Message;
             }
         }
 
