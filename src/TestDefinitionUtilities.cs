@@ -12,20 +12,20 @@ namespace Autodesk.AnalyticalInformationModel
     {
 
         //
-        // This delegaate is useful for error handling without propegating exceptions
+        // This delegate is useful for error handling without propagating exceptions
         // Exceptions may be logged and the operation will terminate and return normally
         // This is used in LoadFile_Text()
         //
-        public delegate void ExecptionHandler(System.Exception e, string userMessage);
+        public delegate void ExceptionHandler(System.Exception e, string userMessage);
 
         /// <summary>
         /// Reads a file from disk.
         /// </summary>
         /// <param name="sPathName">File name including path.</param>
         /// <param name="lsResults">Contents of the file as result.</param>
-        /// <param name="execptionHandler">Custom excepnte handling method.</param>
+        /// <param name="exceptionHandler">Custom exception handling method.</param>
         /// <returns>Total lines count of the file.</returns>
-        public static int LoadFile_Text(String sPathName, ref List<string> lsResults, ExecptionHandler execptionHandler)
+        public static int LoadFile_Text(String sPathName, ref List<string> lsResults, ExceptionHandler exceptionHandler)
         {
             string sInput;
             int iInputCount = 0;
@@ -50,7 +50,7 @@ namespace Autodesk.AnalyticalInformationModel
             }
             catch (System.Exception e)
             {
-                execptionHandler(e, "");
+                exceptionHandler(e, "");
             }
 
             return iInputCount;
@@ -178,8 +178,8 @@ namespace Autodesk.AnalyticalInformationModel
             List<string> lsFileOneContents = new List<string>();
             List<string> lsFileTwoContents = new List<string>();
 
-            int nLines1 = LoadFile_Text(fileName1, ref lsFileOneContents, MyExceptionHandler);
-            int nLines2 = LoadFile_Text(fileName2, ref lsFileTwoContents, MyExceptionHandler);
+            int nLines1 = LoadFile_Text(fileName1, ref lsFileOneContents, DefaultExceptionHandler);
+            int nLines2 = LoadFile_Text(fileName2, ref lsFileTwoContents, DefaultExceptionHandler);
 
             // use the least number
             if (nLines2 < nLines1)
@@ -207,20 +207,20 @@ namespace Autodesk.AnalyticalInformationModel
 
 
         /// <summary>
-        /// Compares two files line by line and report the difference with the custom eception handler.
+        /// Compares two files line by line and report the difference with the custom exception handler.
         /// </summary>
         /// <param name="fileName1">The first file name including path.</param>
         /// <param name="fileName2">The second file name including path.</param>
         /// <param name="lsResults">Comparing result messages.</param>
-        /// <param name="execptionHandler">Custom excepnte handling method.</param>
+        /// <param name="exceptionHandler">Custom exception handling method.</param>
         /// <returns>Number of lines of the comparing result messages.</returns>
-        public static int CompareFiles_LineByLine(String fileName1, String fileName2, ref List<string> lsResults, ExecptionHandler execptionHandler)
+        public static int CompareFiles_LineByLine(String fileName1, String fileName2, ref List<string> lsResults, ExceptionHandler exceptionHandler)
         {
             List<string> lsFileOneContents = new List<string>();
             List<string> lsFileTwoContents = new List<string>();
 
-            int nLines1 = LoadFile_Text(fileName1, ref lsFileOneContents, execptionHandler);
-            int nLines2 = LoadFile_Text(fileName2, ref lsFileTwoContents, execptionHandler);
+            int nLines1 = LoadFile_Text(fileName1, ref lsFileOneContents, exceptionHandler);
+            int nLines2 = LoadFile_Text(fileName2, ref lsFileTwoContents, exceptionHandler);
 
             // use the least number
             if (nLines2 < nLines1)
@@ -247,11 +247,11 @@ namespace Autodesk.AnalyticalInformationModel
         }
 
         /// <summary>
-        /// Default and dummy excetion handler.
+        /// Default and dummy exception handler.
         /// </summary>
         /// <param name="e"></param>
         /// <param name="userMessage"></param>
-        public static void MyExceptionHandler(System.Exception e, string userMessage)
+        public static void DefaultExceptionHandler(System.Exception e, string userMessage)
         {
 
         }

@@ -226,12 +226,11 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                 }
 
                 //Check Min conditioned spaces
-                int? aMin1;
-                if ((aMin1 = GetMin("ConditionedSpacesCount")) != null)
+                if ((aMin = GetMin("ConditionedSpacesCount")) != null)
                 {
-                    if (!HasMinConditionedSpaces(aimModel, (int)aMin1))
+                    if (!HasMinConditionedSpaces(aimModel, (int)aMin))
                     {
-                        warningList.Add(new AimWarning(AimWarning.WarningLevel.projectError, "#1016|Model does not contain the minimum allowable limit of %1 conditioned spaces.|" + aMin1.ToString(), "AimGbxmlValidator.CheckElementCountLimits(ElementId: " + aimModel.AimCampus.Id + ")", DateTime.Now));
+                        warningList.Add(new AimWarning(AimWarning.WarningLevel.projectError, "#1016|Model does not contain the minimum allowable limit of %1 conditioned spaces.|" + aMin.ToString(), "AimGbxmlValidator.CheckElementCountLimits(ElementId: " + aimModel.AimCampus.Id + ")", DateTime.Now));
                         result = false;
                     }
                 }

@@ -16,7 +16,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
         private static List<string> m_schemaValidationErrors = new List<string>();
         private static List<string> m_modelValidationWarnings = new List<string>();
 
-        private bool verboseMode = false;
+        private bool m_verboseMode = false;
         private void ValidationCallBack(object sender, ValidationEventArgs arguments)
         {
             m_schemaValidationErrors.Add(arguments.Message);
@@ -62,7 +62,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
             AdditionalLimits limits = new AdditionalLimits(aimModel);
             limits.Limitations = LimitsUtil.GetLimitations().Limitations;
             limits.Validate(schemaWarnings);
-            if (!verboseMode)
+            if (!m_verboseMode)
             {
                 schemaWarnings.filterDebugWarning();
             }
@@ -184,7 +184,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
             }
 
             AimWarning warning;
-            if (aimObject.GetType().GetProperty(property.Name).GetValue(aimObject, null) == null)
+            if (property.GetValue(aimObject, null) == null)
             {
                 warning = new AimWarning(AimWarning.WarningLevel.ElementError, aimObject.GetType().Name + "(Id:" + aimObject.Id + ") must have " + property.Name, "AimGbxmlValidator.ValidateAttribute(AimBaseObject,PropertyInfo,ValidateAttribute,AimWarningList)", DateTime.Now);
                 warningList.Add(warning);
@@ -199,7 +199,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
             }
 
             AimWarning warning;
-            if (aimObject.GetType().GetProperty(property.Name).GetValue(aimObject, null) == null)
+            if (property.GetValue(aimObject, null) == null)
             {
                 warning = new AimWarning(AimWarning.WarningLevel.ElementError, aimObject.GetType().Name + "(Id:" + aimObject.Id + ") must have " + property.Name, "AimGbxmlValidator.ValidateAttribute(AimBaseObject,PropertyInfo,ValidateAttribute,AimWarningList)", DateTime.Now);
                 warningList.Add(warning);
@@ -212,7 +212,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
 
         private void ValidateComplexElement(AimBaseObject aimObject, PropertyInfo property, AimXMLComplexElementAttribute aimAttribute, AimWarningList warningList)
         {
-            AimBaseObject aimObj = (AimBaseObject)aimObject.GetType().GetProperty(property.Name).GetValue(aimObject, null);
+            AimBaseObject aimObj = (AimBaseObject)property.GetValue(aimObject, null);
             if (aimObj != null)
             {
                 DoSchemaValidation(aimObj, warningList);
@@ -231,7 +231,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
         {
             int minLen = aimAttribute.MinLen;
             int maxLen = aimAttribute.MaxLen;
-            AimObjectBaseCollection aimObjList = (AimObjectBaseCollection)aimObject.GetType().GetProperty(property.Name).GetValue(aimObject, null);
+            AimObjectBaseCollection aimObjList = (AimObjectBaseCollection)property.GetValue(aimObject, null);
 
             if (aimObjList == null)
             {
@@ -273,7 +273,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
             }
 
             AimWarning warning;
-            if (aimObject.GetType().GetProperty(property.Name).GetValue(aimObject, null) == null)
+            if (property.GetValue(aimObject, null) == null)
             {
                 warning = new AimWarning(AimWarning.WarningLevel.ElementError, aimObject.GetType().Name + "(Id:" + aimObject.Id + ") must have " + property.Name, "AimGbxmlValidator.ValidateAttribute(AimBaseObject,PropertyInfo,ValidateAttribute,AimWarningList)", DateTime.Now);
                 warningList.Add(warning);
@@ -284,7 +284,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
         {
             int minLen = aimAttribute.MinLen;
             int maxLen = aimAttribute.MaxLen;
-            AimSimpleTypeBaseCollection aimObjList = (AimSimpleTypeBaseCollection)aimObject.GetType().GetProperty(property.Name).GetValue(aimObject, null);
+            AimSimpleTypeBaseCollection aimObjList = (AimSimpleTypeBaseCollection)property.GetValue(aimObject, null);
 
             if (aimObjList == null)
             {
@@ -361,7 +361,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                 double totalFloorArea = 0;
                 foreach (AimSpace space in building.AimSpaceList)
                 {
-                    string spaceDesc = string.Format("id=aim{0:0000}", Conversions.stringToInt(space.Id.ToString())) + " Name=" + space.Name;
+                    string spaceDesc = string.Format("id=aim{0:0000}", space.Id) + " Name=" + space.Name;
 
                     int zoneId;
                     if (int.TryParse(space.ZoneIdRef, out zoneId))
@@ -369,7 +369,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                         referencedZoneIds.Add(zoneId);
                     }
 
-                    bool createdSpaceBoundary = true;
+                    bool hasOwnSpaceBoundaries = true;
                     if ((space.AimSpaceBoundaryList.Count < 1) && aimModel.CreateSpaceBoundariesFromSurfaces)
                     {
 
@@ -386,7 +386,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                                     }
                                 }
                             }
-                            createdSpaceBoundary = false;
+                            hasOwnSpaceBoundaries = false;
                         }
                         catch (System.Exception e)
                         {
@@ -433,7 +433,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                         m_modelValidationWarnings.Add(e.Message + " Space " + spaceDesc);
                     }
 
-                    if (createdSpaceBoundary && space.AimSpaceBoundaryList.Count > 0)
+                    if (hasOwnSpaceBoundaries && space.AimSpaceBoundaryList.Count > 0)
                     {
 
                         try
@@ -547,7 +547,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
             {
                 foreach (AimSurface surface in aimModel.AimCampus.AimSurfaceList)
                 {
-                    string surfaceDesc = string.Format("id=aim{0:0000}", Conversions.stringToInt(surface.Id.ToString())) + " Name=" + surface.Name;
+                    string surfaceDesc = string.Format("id=aim{0:0000}", surface.Id) + " Name=" + surface.Name;
 
                     bool underground = false;
                     bool exterior = false;

@@ -354,7 +354,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
 			try {
 				for (int i = 0; i < propInfo.Length; i++) {
 
-					Object obj = this.GetType().GetProperty(propInfo[i].Name).GetValue(this, null);
+					Object obj = propInfo[i].GetValue(this, null);
 					if (obj != null) {
 
 						PropertyInfo[] prop = obj.GetType().GetProperties();
@@ -365,10 +365,10 @@ namespace Autodesk.AnalyticalInformationModel.Model
 									   .InvokeMember("dispose", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod,
 													 null, obj, null);
 							} else if (prop[j].Name == "ReferredList") {
-								List<AimBaseObject> AimBaseObjList = (System.Collections.Generic.List<AimBaseObject>)prop[j].GetValue(obj, null);
-								if (AimBaseObjList.Contains(this))
-									AimBaseObjList.Remove(this);
-								prop[j].SetValue(obj, AimBaseObjList, null);
+								List<AimBaseObject> referredList = (List<AimBaseObject>)prop[j].GetValue(obj, null);
+								if (referredList.Contains(this))
+									referredList.Remove(this);
+								prop[j].SetValue(obj, referredList, null);
 							}
 						}
 					}

@@ -45,7 +45,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
 		
 		private static int m_elementId = 0;
 		private static Hashtable m_elementTable = new Hashtable();
-		private static Hashtable m_referenceTable = new Hashtable();
+		private static Hashtable m_cadObjectIdTable = new Hashtable();
 
 		/// <summary>
 		/// Add an AimBaseObject with given cadObjectId to manager
@@ -82,12 +82,12 @@ namespace Autodesk.AnalyticalInformationModel.Model
 		}
 
 		private static void _addCADObjectIDTable(String CADObjectId, int elementId) {
-			if (m_referenceTable.ContainsKey(CADObjectId)) {
-				((HashSet<int>)m_referenceTable[CADObjectId]).Add(elementId);
+			if (m_cadObjectIdTable.ContainsKey(CADObjectId)) {
+				((HashSet<int>)m_cadObjectIdTable[CADObjectId]).Add(elementId);
 			} else {
 				HashSet<int> eleSet = new HashSet<int>();
 				eleSet.Add(elementId);
-				m_referenceTable.Add(CADObjectId, eleSet);
+				m_cadObjectIdTable.Add(CADObjectId, eleSet);
 			}
 		}
 
@@ -109,11 +109,11 @@ namespace Autodesk.AnalyticalInformationModel.Model
 		}
 
 		private static void _removeElementIdFromCADObjectIDTable(String CADObjectId, int elementId) {
-			if (m_referenceTable.ContainsKey(CADObjectId)) {
-				HashSet<int> eleSet = (HashSet<int>)m_referenceTable[CADObjectId];
+			if (m_cadObjectIdTable.ContainsKey(CADObjectId)) {
+				HashSet<int> eleSet = (HashSet<int>)m_cadObjectIdTable[CADObjectId];
 				eleSet.Remove(elementId);
 				if (eleSet.Count == 0) {
-					m_referenceTable.Remove(CADObjectId);
+					m_cadObjectIdTable.Remove(CADObjectId);
 				}
 			}
 		}
@@ -125,11 +125,11 @@ namespace Autodesk.AnalyticalInformationModel.Model
 		public static bool RemoveElementByCADObjectId(String cadObjectId) {
 			if (cadObjectId.Trim().Length == 0) return false;
 			
-			if (m_referenceTable.Contains(cadObjectId)) {
-				foreach (int beRemovedID in ((HashSet<int>)m_referenceTable[cadObjectId])) {
-					m_elementTable.Remove(beRemovedID);
+			if (m_cadObjectIdTable.Contains(cadObjectId)) {
+				foreach (int removedId in ((HashSet<int>)m_cadObjectIdTable[cadObjectId])) {
+					m_elementTable.Remove(removedId);
 				}
-				m_referenceTable.Remove(cadObjectId);
+				m_cadObjectIdTable.Remove(cadObjectId);
 				return true;
 			}
 			return false;
@@ -183,15 +183,15 @@ namespace Autodesk.AnalyticalInformationModel.Model
 			if (cadObjectID.Trim().Length == 0)
 				return null;
 
-			if (!m_referenceTable.Contains(cadObjectID))
+			if (!m_cadObjectIdTable.Contains(cadObjectID))
 				return null;
 
 			return _getElementsByCADObjectId(cadObjectID);
 		}
 
 		private static AimObjectBaseCollection _getElementsByCADObjectId(String cadObjectID) {
-			if (m_referenceTable.Contains(cadObjectID)) {
-				HashSet<int> eleSet = (HashSet<int>)m_referenceTable[cadObjectID];
+			if (m_cadObjectIdTable.Contains(cadObjectID)) {
+				HashSet<int> eleSet = (HashSet<int>)m_cadObjectIdTable[cadObjectID];
 				AimObjectBaseCollection eleColl = new AimObjectBaseCollection();
 				foreach (int key in eleSet) {
 					eleColl.Add(GetElementByElementId(key));
@@ -226,17 +226,17 @@ namespace Autodesk.AnalyticalInformationModel.Model
 			if (cadObjectId.Trim().Length == 0)
 				return null;
 
-			if (!m_referenceTable.Contains(cadObjectId))
+			if (!m_cadObjectIdTable.Contains(cadObjectId))
 				return null;
 
-			HashSet<int> eleSet = (HashSet<int>)m_referenceTable[cadObjectId];
+			HashSet<int> eleSet = (HashSet<int>)m_cadObjectIdTable[cadObjectId];
 
-			List<int> KeyList = new List<int>(eleSet.Count);
+			List<int> keyList = new List<int>(eleSet.Count);
 			foreach (int key in eleSet) {
-				KeyList.Add(key);
+				keyList.Add(key);
 			}
 
-			return KeyList;
+			return keyList;
 		}
 
 		/// <summary>
@@ -253,7 +253,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
 
 			m_elementId = 0;
 			m_elementTable.Clear();
-			m_referenceTable.Clear();
+			m_cadObjectIdTable.Clear();
 		}
 	}
 }

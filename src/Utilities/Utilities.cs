@@ -71,7 +71,6 @@ namespace Autodesk.AnalyticalInformationModel.Utilities
 				}
 			}
 
-			temp += "\0";
 			if (found) {
 				_ = double.TryParse(temp, CultureInfo.InvariantCulture, out number);
 			}

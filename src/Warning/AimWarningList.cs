@@ -1,5 +1,4 @@
 using Autodesk.AnalyticalInformationModel.Model;
-using Autodesk.AnalyticalInformationModel.Exception;
 using WarningLevel = Autodesk.AnalyticalInformationModel.Warning.AimWarning.WarningLevel;
 
 namespace Autodesk.AnalyticalInformationModel.Warning
@@ -48,7 +47,7 @@ namespace Autodesk.AnalyticalInformationModel.Warning
             return;
          }
 
-         AimWarningList list = new AimWarningList();
+         AimWarningList minor = new AimWarningList();
          AimWarningList moderate = new AimWarningList();
          AimWarningList serious = new AimWarningList();
          AimWarningList other = new AimWarningList();
@@ -59,7 +58,7 @@ namespace Autodesk.AnalyticalInformationModel.Warning
          foreach (AimWarning warning in this)
          {
             if (warning.Level == WarningLevel.AttributeError)
-               list.Add(warning);
+               minor.Add(warning);
             else if (warning.Level == WarningLevel.ElementError)
                moderate.Add(warning);
             else if (warning.Level == WarningLevel.RuleError)
@@ -70,7 +69,7 @@ namespace Autodesk.AnalyticalInformationModel.Warning
 
          // rejoin the groups back together in order of severity 
          Clear();
-         foreach (AimWarning w in list)
+         foreach (AimWarning w in minor)
          {
             Add(w);
          }

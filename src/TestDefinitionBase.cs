@@ -1,8 +1,5 @@
-using System.Xml.Serialization;
-
 using Autodesk.AnalyticalInformationModel.Model;
 using Autodesk.AnalyticalInformationModel.Warning;
-using System.Reflection.Metadata.Ecma335;
 
 namespace Autodesk.AnalyticalInformationModel
 {
@@ -27,9 +24,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// <returns>The test name.</returns>
         public virtual string getName()
         {
-            string retValue = "<This test is not yet properly defined>";
-
-            return retValue;
+            return "<This test is not yet properly defined>";
         }
 
         /// <summary>
@@ -39,9 +34,7 @@ namespace Autodesk.AnalyticalInformationModel
         /// <returns>If the execution is success.</returns>
         public virtual bool runTest(string sOutputPath)
         {
-            bool retValue = false;
-
-            return retValue;
+            return false;
         }
 
         /// <summary>
