@@ -10,7 +10,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
 
     public class AimElementTypeEnum
     {
-        private enum m_elementTypeEnum
+        private enum ElementType
         {
             AimAdjacentSpaceId,
             AimAirTemperature,
@@ -91,17 +91,13 @@ namespace Autodesk.AnalyticalInformationModel.Model
         /// <returns>true if exists otherwise false</returns>
         public static bool IsTypeExisted(string typeName)
         {
-            string[] reflectedEnumNames = Enum.GetNames(typeof(m_elementTypeEnum));
+            string[] reflectedEnumNames = Enum.GetNames(typeof(ElementType));
             foreach (string type in reflectedEnumNames)
             {
 
                 if (type.Trim().Equals(typeName.Trim()))
                 {
                     return true;
-                }
-                else
-                {
-                    continue;
                 }
             }
             return false;
@@ -115,11 +111,10 @@ namespace Autodesk.AnalyticalInformationModel.Model
         {
             try
             {
-                return (int)Enum.Parse(typeof(m_elementTypeEnum), typeName.Trim());
+                return (int)Enum.Parse(typeof(ElementType), typeName.Trim());
             }
-            catch (System.Exception e)
+            catch (System.Exception)
             {
-                string message = e.Message;
                 return -1;
             }
         }

@@ -16,7 +16,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
         protected AimPlanarGeometry m_AimPlanarGeometry;
         protected string m_SurfaceConstructionIdRef;
         protected string m_SurfaceAdjacentSpaceIdRef; // virtual attribute used to determine if the boundary is an adjacent space boundary
-        protected AimEnumerations.AimSurfaceTypeEnum m_SurfaceBoundaryType; // virtual attribute used to store the surface type of this boudary.
+        protected AimEnumerations.AimSurfaceTypeEnum m_SurfaceBoundaryType; // virtual attribute used to store the surface type of this boundary.
         public AimSpaceBoundary()
         {
             Init();
@@ -44,7 +44,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
 
         override public object Clone()
         {
-            AimSpaceBoundary D = new AimSpaceBoundary(CADObjectId)
+            AimSpaceBoundary clone = new AimSpaceBoundary(CADObjectId)
             {
                 m_IfcGUID = this.m_IfcGUID,
                 m_IsValidIfcGUID = this.m_IsValidIfcGUID,
@@ -60,10 +60,10 @@ namespace Autodesk.AnalyticalInformationModel.Model
             };
             if (m_AimPlanarGeometry != null)
             {
-                D.m_AimPlanarGeometry = (AimPlanarGeometry)this.m_AimPlanarGeometry.Clone();
+                clone.m_AimPlanarGeometry = (AimPlanarGeometry)this.m_AimPlanarGeometry.Clone();
             }
 
-            return D;
+            return clone;
         }
 
         #region AIMIntroducedSpaceBoundaryAttributes
@@ -229,27 +229,27 @@ namespace Autodesk.AnalyticalInformationModel.Model
          */
         public AimSurface GenerateCorrespondingSurface()
         {
-            AimSurface acorrespondingSurface = new()
+            AimSurface correspondingSurface = new()
             {
                 AimConstructionIdRef = this.SurfaceConstructionRefId,
                 AimSurfaceType = this.SurfaceBoundaryType,
                 AimPlanarGeometry = (AimPlanarGeometry)this.AimPlanarGeometry.Clone()
             };
-            acorrespondingSurface.GenerateRectangularGeometry();
-            acorrespondingSurface.IfcGUID = this.IfcGUID;
-            acorrespondingSurface.CADObjectId = this.CADObjectId;
-            this.AimSurfaceIdRef = acorrespondingSurface.Id.ToString();
-            return acorrespondingSurface;
+            correspondingSurface.GenerateRectangularGeometry();
+            correspondingSurface.IfcGUID = this.IfcGUID;
+            correspondingSurface.CADObjectId = this.CADObjectId;
+            this.AimSurfaceIdRef = correspondingSurface.Id.ToString();
+            return correspondingSurface;
         }
 
         // Generate corresponding polyline from an AimSpaceBoundary for use by GbXml, a geometry which does not depend on IfcIndex attribute to construct its face.
         public AimPolyLoop GenerateCorrespondingPolyLoop()
         {
             AimPolyLoop aimPolyLoop = new AimPolyLoop();
-            for (int i = 0; i < this.AimPlanarGeometry.AimPolyLoop!.AimCartesianPointList!.Count; i++)
+            for (int i = 0; i < this.AimPlanarGeometry.AimPolyLoop.AimCartesianPointList.Count; i++)
             {
-                var aimCartesianPoint = (AimCartesianPoint)this.AimPlanarGeometry.AimPolyLoop.AimCartesianPointList[i]!;
-                aimPolyLoop.AimCartesianPointList!.Add((AimCartesianPoint)aimCartesianPoint.Clone());
+                var aimCartesianPoint = (AimCartesianPoint)this.AimPlanarGeometry.AimPolyLoop.AimCartesianPointList[i];
+                aimPolyLoop.AimCartesianPointList.Add((AimCartesianPoint)aimCartesianPoint.Clone());
             }
             aimPolyLoop.CADObjectId = this.CADObjectId;
             return aimPolyLoop;

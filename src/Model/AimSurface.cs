@@ -15,15 +15,15 @@ namespace Autodesk.AnalyticalInformationModel.Model
 
         protected AimSurfaceTypeEnum m_AimSurfaceType;
         protected bool m_IsValidAimConstructionIdRef;
-        protected string? m_AimConstructionIdRef;
+        protected string m_AimConstructionIdRef;
         protected bool m_IsValidScheduleShadeIdRef;
-        protected string? m_ScheduleShadeIdRef;
+        protected string m_ScheduleShadeIdRef;
         protected bool? m_ExposedToSun;
         protected bool m_IsValidIfcGUID;
         protected string m_IfcGUID;
         protected AimObjectCollection<AimAdjacentSpaceId> m_AimAdjacentSpaceIdList;  //List<AimAdjacentSpaceId>
-        protected AimRectangularGeometry? m_RectangularGeometry;
-        protected AimPlanarGeometry? m_AimPlanarGeometry;
+        protected AimRectangularGeometry m_RectangularGeometry;
+        protected AimPlanarGeometry m_AimPlanarGeometry;
         protected AimObjectCollection<AimOpening> m_AimOpeningList; //List<AimOpening>
 
         private string m_name = "";
@@ -111,7 +111,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
 
 
         [AimXMLIdReference("constructionIdRef")]
-        public string? AimConstructionIdRef
+        public string AimConstructionIdRef
         {
             get
             {
@@ -145,7 +145,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
         }
 
         [AimXMLIdReference("scheduleShadeIdRef")]
-        public string? ScheduleShadeIdRef
+        public string ScheduleShadeIdRef
         {
             get
             {
@@ -331,9 +331,8 @@ namespace Autodesk.AnalyticalInformationModel.Model
             if (this.AimAdjacentSpaceIdList != null)
             {
                 string aimSpaceId = spaceId.ToString();
-                foreach (var adidl in this.AimAdjacentSpaceIdList)
+                foreach (AimAdjacentSpaceId adjacentSpaceId in this.AimAdjacentSpaceIdList)
                 {
-                    AimAdjacentSpaceId adjacentSpaceId = (AimAdjacentSpaceId)adidl;
                     if (adjacentSpaceId.SpaceIdRef == aimSpaceId)
                     {
                         return true;
@@ -373,11 +372,11 @@ namespace Autodesk.AnalyticalInformationModel.Model
             };
             if (this.AimAdjacentSpaceIdList != null)
             {
-                var aimSpaceIdToString = spaceId.ToString();
+                string aimSpaceId = spaceId.ToString();
                 foreach (AimAdjacentSpaceId adjacentSpaceId in this.AimAdjacentSpaceIdList)
                 {
                     // check whether it is the adjacent space id
-                    if (adjacentSpaceId.SpaceIdRef == aimSpaceIdToString)
+                    if (adjacentSpaceId.SpaceIdRef == aimSpaceId)
                     {
                         if (adjacentSpaceId.SurfaceType != null)
                         {

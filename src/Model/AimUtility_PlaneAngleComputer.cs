@@ -12,14 +12,14 @@ public class AimUtility_PlaneAngleComputer
     /// </summary>
     private const double GBXML_VERYCLOSE = 0.0328084;
 
-    private double VERYCLOSE = GBXML_VERYCLOSE;
+    private double m_veryClose = GBXML_VERYCLOSE;
     
     /// <summary>
     /// Constructor
     /// </summary>
     public AimUtility_PlaneAngleComputer()
     {
-        VERYCLOSE = 1e-05;
+        m_veryClose = 1e-05;
     }
 
     /// <summary>
@@ -29,7 +29,7 @@ public class AimUtility_PlaneAngleComputer
     {
         return new AimUtility_PlaneAngleComputer
         {
-            VERYCLOSE = VERYCLOSE
+            m_veryClose = m_veryClose
         };
     }
 
@@ -48,9 +48,9 @@ public class AimUtility_PlaneAngleComputer
     /// <returns>Azimuth angle in radians as measured from north, going clockwise</returns>
     public double azimuthAngle(AimCartesianPoint planeNormal)
     {
-        if (almostEqual(planeNormal.X, 0.0, VERYCLOSE))
+        if (almostEqual(planeNormal.X, 0.0, m_veryClose))
         {
-            if (!almostEqual(planeNormal.Y, 0.0, VERYCLOSE))
+            if (!almostEqual(planeNormal.Y, 0.0, m_veryClose))
             {
                 if (planeNormal.Y < 0)
                 {
