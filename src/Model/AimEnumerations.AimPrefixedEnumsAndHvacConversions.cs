@@ -240,7 +240,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
     #endregion
 
     /// <summary>
-    /// Collapse whitespace
+    /// Returns the gbXML spelling of a VegetationTypeEnum value.
     /// </summary>
 
     public static string VegetationTypeEnumToString(VegetationTypeEnum enumValue)

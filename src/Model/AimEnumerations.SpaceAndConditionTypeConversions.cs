@@ -2,7 +2,6 @@ using System;
 using System.Collections.Specialized;
 using Autodesk.AnalyticalInformationModel.Exception;
 using Autodesk.AnalyticalInformationModel.Utilities;
-using Enum = System.Enum;
 
 namespace Autodesk.AnalyticalInformationModel.Model
 {
@@ -31,12 +30,12 @@ namespace Autodesk.AnalyticalInformationModel.Model
 
         public static StringCollection ConditionTypeEnumNames()
         {
-            var m = new StringCollection();
+            var names = new StringCollection();
             foreach (ConditionTypeEnum enumValue in Enum.GetValues(typeof(ConditionTypeEnum)))
             {
-                m.Add(ConditionTypeEnumToString(enumValue));
+                names.Add(ConditionTypeEnumToString(enumValue));
             }
-            return m;
+            return names;
         }
 
         public static string AimSpaceTypeEnumToString(AimSpaceTypeEnum enumValue)

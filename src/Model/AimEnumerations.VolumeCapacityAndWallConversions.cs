@@ -59,12 +59,12 @@ namespace Autodesk.AnalyticalInformationModel.Model
 
 		public static StringCollection AimVolumeUnitEnumNames()
 		{
-			var flgLst = new StringCollection();
-			foreach (AimVolumeUnitEnum flg in Enum.GetValues(typeof(AimVolumeUnitEnum)))
+			var names = new StringCollection();
+			foreach (AimVolumeUnitEnum enumValue in Enum.GetValues(typeof(AimVolumeUnitEnum)))
 			{
-				flgLst.Add(AimVolumeUnitEnumToString(flg));
+				names.Add(AimVolumeUnitEnumToString(enumValue));
 			}
-			return flgLst;
+			return names;
 		}
 
 		public static string ConditioningUnitEnumToString(ConditioningUnitEnum enumValue)
@@ -103,12 +103,12 @@ namespace Autodesk.AnalyticalInformationModel.Model
 
 		public static StringCollection ConditioningUnitEnumNames()
 		{
-			var flgLst = new StringCollection();
-			foreach (ConditioningUnitEnum flg in Enum.GetValues(typeof(ConditioningUnitEnum)))
+			var names = new StringCollection();
+			foreach (ConditioningUnitEnum enumValue in Enum.GetValues(typeof(ConditioningUnitEnum)))
 			{
-				flgLst.Add(ConditioningUnitEnumToString(flg));
+				names.Add(ConditioningUnitEnumToString(enumValue));
 			}
-			return flgLst;
+			return names;
 		}
 
 		public static string CapacityUnitEnumToString(CapacityUnitEnum enumValue)
@@ -163,12 +163,12 @@ namespace Autodesk.AnalyticalInformationModel.Model
 
 		public static StringCollection CapacityUnitEnumNames()
 		{
-			var flgLst = new StringCollection();
-			foreach (CapacityUnitEnum flg in Enum.GetValues(typeof(CapacityUnitEnum)))
+			var names = new StringCollection();
+			foreach (CapacityUnitEnum enumValue in Enum.GetValues(typeof(CapacityUnitEnum)))
 			{
-				flgLst.Add(CapacityUnitEnumToString(flg));
+				names.Add(CapacityUnitEnumToString(enumValue));
 			}
-			return flgLst;
+			return names;
 		}
 
 		public static string WallColorEnumToString(WallColorEnum enumValue)
@@ -203,12 +203,12 @@ namespace Autodesk.AnalyticalInformationModel.Model
 
 		public static StringCollection WallColorEnumNames()
 		{
-			var flgLst = new StringCollection();
-			foreach (WallColorEnum flg in Enum.GetValues(typeof(WallColorEnum)))
+			var names = new StringCollection();
+			foreach (WallColorEnum enumValue in Enum.GetValues(typeof(WallColorEnum)))
 			{
-				flgLst.Add(WallColorEnumToString(flg));
+				names.Add(WallColorEnumToString(enumValue));
 			}
-			return flgLst;
+			return names;
 		}
 
 		public static string AimConductivityFofTUnitEnumToString(AimConductivityFofTUnitEnum enumValue)
@@ -239,12 +239,12 @@ namespace Autodesk.AnalyticalInformationModel.Model
 
 		public static StringCollection AimConductivityFofTUnitEnumNames()
 		{
-			var flgLst = new StringCollection();
-			foreach (AimConductivityFofTUnitEnum flg in Enum.GetValues(typeof(AimConductivityFofTUnitEnum)))
+			var names = new StringCollection();
+			foreach (AimConductivityFofTUnitEnum enumValue in Enum.GetValues(typeof(AimConductivityFofTUnitEnum)))
 			{
-				flgLst.Add(AimConductivityFofTUnitEnumToString(flg));
+				names.Add(AimConductivityFofTUnitEnumToString(enumValue));
 			}
-			return flgLst;
+			return names;
 		}
 
 		public static string WallGroupManualJEnumToString(WallGroupManualJEnum enumValue)
@@ -311,12 +311,12 @@ namespace Autodesk.AnalyticalInformationModel.Model
 
 		public static StringCollection WallGroupManualJEnumNames()
 		{
-			var flgLst = new StringCollection();
-			foreach (WallGroupManualJEnum flg in Enum.GetValues(typeof(WallGroupManualJEnum)))
+			var names = new StringCollection();
+			foreach (WallGroupManualJEnum enumValue in Enum.GetValues(typeof(WallGroupManualJEnum)))
 			{
-				flgLst.Add(WallGroupManualJEnumToString(flg));
+				names.Add(WallGroupManualJEnumToString(enumValue));
 			}
-			return flgLst;
+			return names;
 		}
 
 		public static string FluidTypeEnumToString(FluidTypeEnum enumValue)
@@ -355,12 +355,12 @@ namespace Autodesk.AnalyticalInformationModel.Model
 
 		public static StringCollection FluidTypeEnumNames()
 		{
-			var flgLst = new StringCollection();
-			foreach (FluidTypeEnum flg in Enum.GetValues(typeof(FluidTypeEnum)))
+			var names = new StringCollection();
+			foreach (FluidTypeEnum enumValue in Enum.GetValues(typeof(FluidTypeEnum)))
 			{
-				flgLst.Add(FluidTypeEnumToString(flg));
+				names.Add(FluidTypeEnumToString(enumValue));
 			}
-			return flgLst;
+			return names;
 		}
 
 		public static string SystemTypeEnumToString(SystemTypeEnum enumValue)
@@ -575,12 +575,12 @@ namespace Autodesk.AnalyticalInformationModel.Model
 
 		public static StringCollection SystemTypeEnumNames()
 		{
-			var flgLst = new StringCollection();
-			foreach (SystemTypeEnum flg in Enum.GetValues(typeof(SystemTypeEnum)))
+			var names = new StringCollection();
+			foreach (SystemTypeEnum enumValue in Enum.GetValues(typeof(SystemTypeEnum)))
 			{
-				flgLst.Add(SystemTypeEnumToString(flg));
+				names.Add(SystemTypeEnumToString(enumValue));
 			}
-			return flgLst;
+			return names;
 		}
 
 		public static string AimSpecificHeatUnitEnumToString(AimSpecificHeatUnitEnum enumValue)
@@ -611,12 +611,12 @@ namespace Autodesk.AnalyticalInformationModel.Model
 
 		public static StringCollection AimSpecificHeatUnitEnumNames()
 		{
-			var flgLst = new StringCollection();
-			foreach (AimSpecificHeatUnitEnum flg in Enum.GetValues(typeof(AimSpecificHeatUnitEnum)))
+			var names = new StringCollection();
+			foreach (AimSpecificHeatUnitEnum enumValue in Enum.GetValues(typeof(AimSpecificHeatUnitEnum)))
 			{
-				flgLst.Add(AimSpecificHeatUnitEnumToString(flg));
+				names.Add(AimSpecificHeatUnitEnumToString(enumValue));
 			}
-			return flgLst;
+			return names;
 		}
 
 		public static string ConditionTypeEnumToString(ConditionTypeEnum enumValue)
