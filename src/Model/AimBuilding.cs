@@ -128,9 +128,12 @@ namespace Autodesk.AnalyticalInformationModel.Model
             {
                 newAimBuilding.m_AimPeakDomesticHotWaterFlow = (AimPeakDomesticHotWaterFlow) this.m_AimPeakDomesticHotWaterFlow.Clone();
             }
-            foreach ( var o in this.m_AimBuildingStoreyList )
+            if ( this.m_AimBuildingStoreyList != null )
             {
-                newAimBuilding.m_AimBuildingStoreyList.Add( (AimBuildingStorey) o.Clone() );
+                foreach ( var o in this.m_AimBuildingStoreyList )
+                {
+                    newAimBuilding.m_AimBuildingStoreyList.Add( (AimBuildingStorey) o.Clone() );
+                }
             }
             foreach ( var o in m_analysisParameters )
             {

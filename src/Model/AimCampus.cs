@@ -97,6 +97,9 @@ namespace Autodesk.AnalyticalInformationModel.Model
             AimCampus newAimCampus = new AimCampus(this.CADObjectId);
             //name attribute
             newAimCampus.Name = this.Name;
+            //description attribute
+            newAimCampus.Description = this.Description;
+            newAimCampus.IsValidElement = this.IsValidElement;
             //String class attribute
             newAimCampus.m_DesignHeatWeatherIdRef = this.m_DesignHeatWeatherIdRef;
             //bool class attribute
@@ -255,6 +258,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
                 }
                 else
                 {
+                    this.m_AimLocation?.ReferredList.Remove( this );
                     this.m_AimLocation = value;
                     this.m_AimLocation.ReferredList.Add( this );
                 }

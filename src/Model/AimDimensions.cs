@@ -36,9 +36,9 @@ namespace Autodesk.AnalyticalInformationModel.Model
         public override Object Clone()
         {
             AimDimensions newAimDimensions = new AimDimensions(this.CADObjectId);
-            newAimDimensions.m_AimHeight = this.m_AimHeight;
-            newAimDimensions.m_AimLength = this.m_AimLength;
-            newAimDimensions.m_AimWidth = this.m_AimWidth;
+            newAimDimensions.m_AimHeight = (AimHeight) this.m_AimHeight?.Clone();
+            newAimDimensions.m_AimLength = (AimLength) this.m_AimLength?.Clone();
+            newAimDimensions.m_AimWidth = (AimWidth) this.m_AimWidth?.Clone();
             return newAimDimensions;
         }
         #endregion

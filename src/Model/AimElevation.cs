@@ -75,7 +75,10 @@ namespace Autodesk.AnalyticalInformationModel.Model
             {
                 if ( value != this.m_IsValidUnit )
                 {
-                    this.Unit = AimEnumerations.LengthUnitEnum.Kilometers;
+                    if ( !value )
+                    {
+                        this.Unit = AimEnumerations.LengthUnitEnum.Kilometers;
+                    }
                     this.m_IsValidUnit = value;
                 }
             }

@@ -225,13 +225,15 @@ namespace Autodesk.AnalyticalInformationModel.Model
             int n = pointCol.Count;
 
             double total = 0.0; // initialize total
-            //determine the normal axis
-            Point l1 = new Point(pointCol[1].X - pointCol[0].X, pointCol[1].Y - pointCol[0].Y, pointCol[1].Z - pointCol[0].Z); // get vector 1
-            Point l2 = new Point(pointCol[2].X - pointCol[0].X, pointCol[2].Y - pointCol[0].Y, pointCol[2].Z - pointCol[0].Z); // get vector 2
-
-            double qX = l1.Y * l2.Z - l2.Y * l1.Z; // get vector 3 by cross product
-            double qY = l2.X * l1.Z - l1.X * l2.Z;
-            double qZ = l1.X * l2.Y - l2.X * l1.Y;
+            //determine the normal axis from all the points (Newell's method), so that collinear first points still give one
+            double qX = 0, qY = 0, qZ = 0; // vector 3
+            for (int m = 0; m < n; m++)
+            {
+                Point p = pointCol[m], q = pointCol[(m + 1) % n];
+                qX += (p.Y - q.Y) * (p.Z + q.Z);
+                qY += (p.Z - q.Z) * (p.X + q.X);
+                qZ += (p.X - q.X) * (p.Y + q.Y);
+            }
 
             double l = Math.Sqrt(Math.Pow(qX, 2) + Math.Pow(qY, 2) + Math.Pow(qZ, 2)); // length of vector 3
 

@@ -40,6 +40,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
             AimInfiltrationFlowPerArea clone = new AimInfiltrationFlowPerArea(CADObjectId);
 
 	    clone.m_Unit = m_Unit;
+	    clone.m_IsValidUnit = m_IsValidUnit;
 	    clone.m_ElementValue = m_ElementValue;
             return clone;
         }

@@ -56,7 +56,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
                     // The value has changed from false to true or visa versa.
                     // Set the value property to a value appropriate to the new
                     // boolean value
-                    Unit = AimEnumerations.AimTemperatureUnitEnum.F;
+                    Unit = value ? AimEnumerations.AimTemperatureUnitEnum.F : null;
                     // Set the new boolean value
                     m_IsValidUnit = value;
                 }

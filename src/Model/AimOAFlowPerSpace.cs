@@ -31,6 +31,7 @@ namespace Autodesk.AnalyticalInformationModel.Model
         {
             var clone = new AimOAFlowPerSpace(CADObjectId);
             clone.m_Unit = m_Unit;
+            clone.m_IsValidUnit = m_IsValidUnit;
             clone.m_ElementValue = m_ElementValue;
             return clone;
         }

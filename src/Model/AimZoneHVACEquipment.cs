@@ -107,6 +107,8 @@ public class AimZoneHVACEquipment : AimBaseObject
         res.HeatingCoilType = this.HeatingCoilType;
         res.CoolingCoilType = this.CoolingCoilType;
         res.DrawVentilation = this.DrawVentilation;
+        res.IsValidZoneHVACEquipmentType = this.IsValidZoneHVACEquipmentType;
+        res.IsValidHeatingCoilType = this.IsValidHeatingCoilType;
         foreach (AimAirSystemId w in m_AirSystemId)
         {
             res.m_AirSystemId.Add((AimAirSystemId)w.Clone());

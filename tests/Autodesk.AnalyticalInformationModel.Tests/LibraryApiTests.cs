@@ -98,6 +98,7 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             model.SetZoneDesignHeatT(20, AimTemperatureUnitEnum.C, zone);
             model.SetZoneDesignCoolT(26, AimTemperatureUnitEnum.C, zone);
             model.SetZoneOAFlowPerPerson(9, FlowUnitEnum.LPerSec, zone);
+            model.SetZoneOAFlowPerZone(50, FlowUnitEnum.LPerSec, zone);
             int equipment = model.AddZoneHVACEquipment();
             model.AddZoneHVACEquipmentId(equipment, zone);
 
@@ -109,7 +110,9 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.Equal(9, aimZone.OAFlowPerPerson.ElementValue);
             Assert.Equal(20, aimZone.DesignHeatT.ElementValue);
             Assert.Equal(equipment.ToString(), ((AimZoneHVACEquipmentId)aimZone.ZoneHVACEquipmentId[0]).ZoneHVACEquipmentIdRef);
+            aimZone.OAFlowPerPerson.IsValidUnit = aimZone.OAFlowPerZone.IsValidUnit = true;
             AimZone copy = (AimZone)aimZone.Clone();
+            Assert.True(copy.OAFlowPerPerson.IsValidUnit && copy.OAFlowPerZone.IsValidUnit);
             Assert.Equal(20, copy.DesignHeatT.ElementValue);
             Assert.Equal(26, copy.DesignCoolT.ElementValue);
         }
@@ -149,6 +152,9 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             AimHydronicLoop loopCopy = (AimHydronicLoop)model.GetHydronicLoopByID(loop).Clone();
             Assert.Single(loopCopy.HydronicLoopId);
             Assert.False(loopCopy.IsValidWaterLoopType);
+            AimZoneHVACEquipment equipmentCopy = (AimZoneHVACEquipment)model.GetZoneHVACEquipmentByID(equipment).Clone();
+            Assert.True(equipmentCopy.IsValidZoneHVACEquipmentType);
+            Assert.False(equipmentCopy.IsValidHeatingCoilType);
         }
 
         [Fact]
@@ -170,6 +176,8 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.Equal(2, aimSystem.NumberOfLamps);
             Assert.Equal(new object[] { "T5" }, aimSystem.Lamp);
             Assert.Equal(56, aimSystem.InputWatts.ElementValue);
+            Assert.Equal(0.6, aimSystem.Dimensions.Width.ElementValue);
+            ((AimLightingSystem)aimSystem.Clone()).Dimensions.Width.ElementValue = 1;
             Assert.Equal(0.6, aimSystem.Dimensions.Width.ElementValue);
             AimLighting aimLighting = model.GetLightingByID(lighting);
             Assert.Equal(system.ToString(), aimLighting.LightingSystemIdRef);

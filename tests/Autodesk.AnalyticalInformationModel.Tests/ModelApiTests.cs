@@ -86,6 +86,8 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.Equal("WMO-1", location.AimStationId.ElementValue);
             Assert.Equal(35, location.AimElevation.ElementValue);
             Assert.Equal("WMO-1", ((AimLocation)location.Clone()).AimStationId.ElementValue);
+            Assert.Single(location.ReferredList);
+            Assert.Equal("A test", ((AimCampus)model.AimCampus.Clone()).Description);
             Assert.Equal(LengthUnitEnum.Meters, model.GetLengthUnit());
             Assert.Equal(AimAreaUnitEnum.SquareMeters, model.GetAreaUnit());
             Assert.Equal(AimVolumeUnitEnum.CubicMeters, model.GetVolumeUnit());
