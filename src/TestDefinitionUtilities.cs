@@ -121,6 +121,7 @@ namespace Autodesk.AnalyticalInformationModel
                 }
                 catch (FileNotFoundException e)
                 {
+                    fs1.Close();
                     lsResults.Add("ERROR: " + e.Message);
                     return;
                 }

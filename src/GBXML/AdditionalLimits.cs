@@ -251,6 +251,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                     {
                         warningList.Add(new AimWarning(AimWarning.WarningLevel.projectError, "#1017|Model contains no spaces, with Volume/Area > %1m.|" + aMin.ToString(), 
                             "AimGbxmlValidator.CheckElementCountLimits(ElementId: " + aimModel.AimCampus.Id + ")", DateTime.Now));
+                        result = false;
                     }
                 }
 

@@ -13,8 +13,8 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
 {
     public class AimGbxmlValidator : AimBaseValidator
     {
-        private static List<string> m_schemaValidationErrors = new List<string>();
-        private static List<string> m_modelValidationWarnings = new List<string>();
+        private List<string> m_schemaValidationErrors = new List<string>();
+        private List<string> m_modelValidationWarnings = new List<string>();
 
         private bool m_verboseMode = false;
         private void ValidationCallBack(object sender, ValidationEventArgs arguments)
@@ -37,7 +37,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                 settings.Schemas = schemaSet;
                 settings.ValidationEventHandler += new System.Xml.Schema.ValidationEventHandler(ValidationCallBack);
 
-                XmlReader reader = XmlReader.Create(fileName, settings);
+                using XmlReader reader = XmlReader.Create(fileName, settings);
 
                 while (reader.Read())
                 {
@@ -671,6 +671,7 @@ namespace Autodesk.AnalyticalInformationModel.GBXML
                         {
                             azimuthAngle += 360;
                         }
+                        aimModel.AimCampus.AimLocation.CADModelAzimuth = azimuthAngle;
                     }
                     else
                     {

@@ -9,7 +9,7 @@ namespace Autodesk.AnalyticalInformationModel.Utilities
 			o = default(T);
 			try {
 				XmlSerializer serializer = new XmlSerializer(typeof(T));
-				TextReader reader = new StreamReader(filePath);
+				using TextReader reader = new StreamReader(filePath);
 				o = serializer.Deserialize(reader) as T;
 				reader.Close();
 			} catch (System.Exception) {
@@ -34,7 +34,7 @@ namespace Autodesk.AnalyticalInformationModel.Utilities
 		public static bool ToXmlFile(object o, string filePath) {
 			try {
 				XmlSerializer serializer = new XmlSerializer(o.GetType());
-				TextWriter writer = new StreamWriter(filePath);
+				using TextWriter writer = new StreamWriter(filePath);
 				serializer.Serialize(writer, o);
 				writer.Close();
 			} catch (System.Exception) {
