@@ -117,7 +117,7 @@ namespace Autodesk.AnalyticalInformationModel
 			{
 				listIDs.Add(aimBuilding.Id);
 			}
-			AddAPIComments("GetAllAimBuildingID", listIDs.ToArray().ToString());
+			AddAPIComments("GetAllAimBuildingID", listIDs);
 			return listIDs;
 		}
 
@@ -575,7 +575,7 @@ namespace Autodesk.AnalyticalInformationModel
 			{
 				listIDs.Add(aimLightingSystem.Id);
 			}
-			AddAPIComments("GetAllAimLightingSystemID", listIDs.ToArray().ToString());
+			AddAPIComments("GetAllAimLightingSystemID", listIDs);
 			return listIDs;
 		}
 

@@ -75,7 +75,7 @@ namespace Autodesk.AnalyticalInformationModel
                 allAimConstructionIDList.Add(aimConstruction.Id);
             }
 
-            AddAPIComments("GetAllAimConstructionIDList", allAimConstructionIDList.ToArray().ToString());
+            AddAPIComments("GetAllAimConstructionIDList", allAimConstructionIDList);
 
             return allAimConstructionIDList;
         }
@@ -306,7 +306,7 @@ namespace Autodesk.AnalyticalInformationModel
                 allAimLayerIDList.Add(aimLayer.Id);
             }
 
-            AddAPIComments("GetAllAimLayerIDList", allAimLayerIDList.ToArray().ToString());
+            AddAPIComments("GetAllAimLayerIDList", allAimLayerIDList);
 
             return allAimLayerIDList;
         }
@@ -430,7 +430,7 @@ namespace Autodesk.AnalyticalInformationModel
                 allAimMaterialIDList.Add(aimMaterial.Id);
             }
 
-            AddAPIComments("GetAllAimMaterialIDList", allAimMaterialIDList.ToArray().ToString());
+            AddAPIComments("GetAllAimMaterialIDList", allAimMaterialIDList);
 
             return allAimMaterialIDList;
         }
@@ -614,7 +614,7 @@ namespace Autodesk.AnalyticalInformationModel
                 allAimWindowTypeIDList.Add(aimWindowType.Id);
             }
 
-            AddAPIComments("GetAllAimWindowTypeIDList", allAimWindowTypeIDList.ToArray().ToString());
+            AddAPIComments("GetAllAimWindowTypeIDList", allAimWindowTypeIDList);
 
             return allAimWindowTypeIDList;
         }

@@ -25,7 +25,7 @@ namespace Autodesk.AnalyticalInformationModel
                 aimScheduleIDList.Add(aimSchedule.Id);
             }
 
-            this.AddAPIComments("GetAllAimScheduleIDList", aimScheduleIDList.ToArray().ToString());
+            this.AddAPIComments("GetAllAimScheduleIDList", aimScheduleIDList);
             return aimScheduleIDList;
         }
 
@@ -97,9 +97,9 @@ namespace Autodesk.AnalyticalInformationModel
             var weekSchedule = new AimWeekSchedule();
             weekSchedule.ScheduleType = type;
 
-            m_aimWeekScheduleList.Add(weekSchedule);
-
             AddWeekScheduleDay(dayType, aimDayScheduleId, weekSchedule.Id);
+
+            m_aimWeekScheduleList.Add(weekSchedule);
 
             //Add API method journal information with return value
             this.JournalMethodWithReturnParameter("AddWeekSchedule", weekSchedule.Id, type, dayType, aimDayScheduleId);
@@ -168,7 +168,7 @@ namespace Autodesk.AnalyticalInformationModel
                 aimScheduleIDList.Add(aimSchedule.Id);
             }
 
-            this.AddAPIComments("GetAllAimWeekScheduleIDList", aimScheduleIDList.ToArray().ToString());
+            this.AddAPIComments("GetAllAimWeekScheduleIDList", aimScheduleIDList);
             return aimScheduleIDList;
         }
 
@@ -305,7 +305,7 @@ namespace Autodesk.AnalyticalInformationModel
                 aimScheduleIDList.Add(aimSchedule.Id);
             }
 
-            this.AddAPIComments("GetAllAimDayScheduleIDList", aimScheduleIDList.ToArray().ToString());
+            this.AddAPIComments("GetAllAimDayScheduleIDList", aimScheduleIDList);
             return aimScheduleIDList;
         }
 
@@ -446,7 +446,7 @@ namespace Autodesk.AnalyticalInformationModel
                 aimAirZoneIDList.Add(aimAirZone.Id);
             }
 
-            this.AddAPIComments("GetAllAimZoneIDList", aimAirZoneIDList.ToArray().ToString());
+            this.AddAPIComments("GetAllAimZoneIDList", aimAirZoneIDList);
             return aimAirZoneIDList;
         }
 
@@ -633,7 +633,6 @@ namespace Autodesk.AnalyticalInformationModel
         public int AddZoneForSpace(double airChangesPerHour,FlowUnitEnum flowUnitEnum,double oAFlowPerPerson, FlowPerAreaUnitEnum flowPerAreaUnitEnum,double oAFlowPerArea, int aimSpaceID)
         {
             var zone = new AimZone();
-            m_aimZoneList.Add(zone);
 
             zone.AirChangesPerHour = new AimAirChangesPerHour();
             zone.AirChangesPerHour.ElementValue = airChangesPerHour;
@@ -647,6 +646,7 @@ namespace Autodesk.AnalyticalInformationModel
             zone.OAFlowPerArea.ElementValue = oAFlowPerArea;
 
             this.GetSpaceById(aimSpaceID).ZoneIdRef = zone.Id.ToString();
+            m_aimZoneList.Add(zone);
 
             this.JournalMethodWithReturnParameter("AddZoneForSpace", zone.Id, airChangesPerHour, flowUnitEnum, oAFlowPerPerson, flowPerAreaUnitEnum, oAFlowPerArea, aimSpaceID);
             return zone.Id;
@@ -740,7 +740,7 @@ namespace Autodesk.AnalyticalInformationModel
                 aimSpaceIDList.Add(aimSpace.Id);
             }
 
-            this.AddAPIComments("GetAllAimSpaceIdByBuildingId", aimSpaceIDList.ToArray().ToString());
+            this.AddAPIComments("GetAllAimSpaceIdByBuildingId", aimSpaceIDList);
             return aimSpaceIDList;
         }
 

@@ -118,7 +118,7 @@ namespace Autodesk.AnalyticalInformationModel
                 
             }
 
-            AddAPIComments("GetAllAimSurfaceID", listSurfaceID.ToArray().ToString());
+            AddAPIComments("GetAllAimSurfaceID", listSurfaceID);
             return listSurfaceID;
         }
 

@@ -6,6 +6,7 @@ using Autodesk.AnalyticalInformationModel.Model;
 using static Autodesk.AnalyticalInformationModel.Model.AimEnumerations;
 using Autodesk.AnalyticalInformationModel.Warning;
 using System.IO;
+using System.Text.RegularExpressions;
 using Autodesk.AnalyticalInformationModel.Attribute;
 
 namespace Autodesk.AnalyticalInformationModel
@@ -268,6 +269,7 @@ namespace Autodesk.AnalyticalInformationModel
             m_bEnableDebugMode = isDebugModelEnabled;
             if (m_bEnableDebugMode)
             {
+                m_aimAPIJournal?.Dispose();
                 m_aimAPIJournal = new AimAPIJournal(journalFilePath);
                 if (m_aimAPIJournal != null)
                 {
@@ -510,9 +512,10 @@ namespace Autodesk.AnalyticalInformationModel
         /// <returns></returns>
         public AimWarningList ApplyTransform(string xmlFile, string xslFile, string outFile)
         {
-            xmlFile = xmlFile.Replace("\\", "/").Replace("//", "/");
-            outFile = outFile.Replace("\\", "/").Replace("//", "/");
-            xslFile = xslFile.Replace("\\", "/").Replace("//", "/");
+            // doubled separators are collapsed, but for the leading // of a network share
+            xmlFile = Regex.Replace(xmlFile.Replace("\\", "/"), "(?<=.)//", "/");
+            outFile = Regex.Replace(outFile.Replace("\\", "/"), "(?<=.)//", "/");
+            xslFile = Regex.Replace(xslFile.Replace("\\", "/"), "(?<=.)//", "/");
             AddAPIJournal("ApplyTransform", xmlFile, xslFile, outFile);
 
             AimWarningList warningList = new AimWarningList();
@@ -543,8 +546,9 @@ namespace Autodesk.AnalyticalInformationModel
         /// <returns></returns>
         public AimWarningList ApplyTransform(string xslFile, string outFile)
         {
-            xslFile = xslFile.Replace("\\", "/").Replace("//", "/");
-            outFile = outFile.Replace("\\", "/").Replace("//", "/");
+            // doubled separators are collapsed, but for the leading // of a network share
+            xslFile = Regex.Replace(xslFile.Replace("\\", "/"), "(?<=.)//", "/");
+            outFile = Regex.Replace(outFile.Replace("\\", "/"), "(?<=.)//", "/");
             AddAPIJournal("ApplyTransform", xslFile, outFile);
 
             // serialized this AIM object
@@ -616,6 +620,7 @@ namespace Autodesk.AnalyticalInformationModel
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
 
@@ -851,7 +856,7 @@ namespace Autodesk.AnalyticalInformationModel
 
         public string GetEncoding()
         {
-            AddAPIComments("GetVersion", m_Version);
+            AddAPIComments("GetEncoding", m_encoding);
             return m_encoding;
         }
 

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using Autodesk.AnalyticalInformationModel.Exception;
 using Autodesk.AnalyticalInformationModel.Model;
 using Xunit;
 using static Autodesk.AnalyticalInformationModel.Model.AimEnumerations;
@@ -73,6 +75,8 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             model.AddWeekScheduleDay(AimDayTypeEnum.Weekend, day, week);
             int schedule = model.AddSchedule(ScheduleTypeEnum.Fraction, 2026, 1, 1, 2026, 6, 30, week);
             model.SetScheduleName("Occupancy", schedule);
+            Assert.Throws<AimInvalidValueException>(() => model.AddWeekSchedule(ScheduleTypeEnum.Fraction, AimDayTypeEnum.All, 999999));
+            Assert.Equal(new List<int> { week }, model.GetAllAimWeekScheduleIDList());
 
             Assert.Equal(new object[] { 0.5, 1.0 }, model.GetDayScheduleByID(day).ScheduleValue);
             Assert.Equal(2, model.GetWeekScheduleByID(week).AimDay.Count);
@@ -95,6 +99,8 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             int space = model.AddSpace(model.AddBuilding());
             int zone = model.AddZoneForSpace(4, FlowUnitEnum.LPerSec, 8, FlowPerAreaUnitEnum.LPerSecPerSquareM, 0.6, space);
             model.SetZoneName("North", zone);
+            Assert.Throws<AimInvalidValueException>(() => model.AddZoneForSpace(4, FlowUnitEnum.LPerSec, 8, FlowPerAreaUnitEnum.LPerSecPerSquareM, 0.6, 999999));
+            Assert.Equal(new List<int> { zone }, model.GetAllAimZoneIDList());
             model.SetZoneDesignHeatT(20, AimTemperatureUnitEnum.C, zone);
             model.SetZoneDesignCoolT(26, AimTemperatureUnitEnum.C, zone);
             model.SetZoneOAFlowPerPerson(9, FlowUnitEnum.LPerSec, zone);
