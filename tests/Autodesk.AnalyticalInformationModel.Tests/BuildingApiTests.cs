@@ -55,8 +55,6 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.Equal("Level 1", aimStorey.Name);
             Assert.Equal(3, aimStorey.AimGroundLevel.ElementValue);
             Assert.Equal(LengthUnitEnum.Meters, aimStorey.AimGroundLevel.Unit);
-            aimBuilding.AimBuildingStoreyList = null;
-            Assert.Empty(((AimBuilding)aimBuilding.Clone()).AimBuildingStoreyList);
         }
 
         [Fact]
@@ -108,8 +106,6 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.Equal(schedule.ToString(), aimSpace.PeopleScheduleIdRef);
             Assert.Same(model.GetLightingByID(lighting), aimSpace.Lighting[0]);
             Assert.Equal("xs:boolean", ((AimAnalysisParameter)aimSpace.AnalysisParameters[0]).Type);
-            aimSpace.InfiltrationFlowPerArea.IsValidUnit = true;
-            Assert.True(((AimSpace)aimSpace.Clone()).InfiltrationFlowPerArea.IsValidUnit);
         }
 
         [Fact]

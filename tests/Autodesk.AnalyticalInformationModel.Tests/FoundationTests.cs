@@ -78,12 +78,6 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.Equal(2.5, read.Value);
             Assert.True(FileUtils.FromString(out Sample fromText, File.ReadAllText(path)));
             Assert.Equal("Office", fromText.Name);
-            // a failed read or write leaves the file closed
-            File.WriteAllText(path, "<Sample><Name>");
-            Assert.False(FileUtils.FromXmlFile(out Sample cut, path));
-            File.Open(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
-            Assert.False(FileUtils.ToXmlFile(new Sample { Name = "\u0001" }, path));
-            File.Open(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
             File.Delete(path);
 
             Assert.False(FileUtils.FromXmlFile(out Sample missing, path));

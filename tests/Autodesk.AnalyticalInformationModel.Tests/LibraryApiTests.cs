@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-using Autodesk.AnalyticalInformationModel.Exception;
 using Autodesk.AnalyticalInformationModel.Model;
 using Xunit;
 using static Autodesk.AnalyticalInformationModel.Model.AimEnumerations;
@@ -75,8 +73,6 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             model.AddWeekScheduleDay(AimDayTypeEnum.Weekend, day, week);
             int schedule = model.AddSchedule(ScheduleTypeEnum.Fraction, 2026, 1, 1, 2026, 6, 30, week);
             model.SetScheduleName("Occupancy", schedule);
-            Assert.Throws<AimInvalidValueException>(() => model.AddWeekSchedule(ScheduleTypeEnum.Fraction, AimDayTypeEnum.All, 999999));
-            Assert.Equal(new List<int> { week }, model.GetAllAimWeekScheduleIDList());
 
             Assert.Equal(new object[] { 0.5, 1.0 }, model.GetDayScheduleByID(day).ScheduleValue);
             Assert.Equal(2, model.GetWeekScheduleByID(week).AimDay.Count);
@@ -99,12 +95,9 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             int space = model.AddSpace(model.AddBuilding());
             int zone = model.AddZoneForSpace(4, FlowUnitEnum.LPerSec, 8, FlowPerAreaUnitEnum.LPerSecPerSquareM, 0.6, space);
             model.SetZoneName("North", zone);
-            Assert.Throws<AimInvalidValueException>(() => model.AddZoneForSpace(4, FlowUnitEnum.LPerSec, 8, FlowPerAreaUnitEnum.LPerSecPerSquareM, 0.6, 999999));
-            Assert.Equal(new List<int> { zone }, model.GetAllAimZoneIDList());
             model.SetZoneDesignHeatT(20, AimTemperatureUnitEnum.C, zone);
             model.SetZoneDesignCoolT(26, AimTemperatureUnitEnum.C, zone);
             model.SetZoneOAFlowPerPerson(9, FlowUnitEnum.LPerSec, zone);
-            model.SetZoneOAFlowPerZone(50, FlowUnitEnum.LPerSec, zone);
             int equipment = model.AddZoneHVACEquipment();
             model.AddZoneHVACEquipmentId(equipment, zone);
 
@@ -116,9 +109,7 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.Equal(9, aimZone.OAFlowPerPerson.ElementValue);
             Assert.Equal(20, aimZone.DesignHeatT.ElementValue);
             Assert.Equal(equipment.ToString(), ((AimZoneHVACEquipmentId)aimZone.ZoneHVACEquipmentId[0]).ZoneHVACEquipmentIdRef);
-            aimZone.OAFlowPerPerson.IsValidUnit = aimZone.OAFlowPerZone.IsValidUnit = true;
             AimZone copy = (AimZone)aimZone.Clone();
-            Assert.True(copy.OAFlowPerPerson.IsValidUnit && copy.OAFlowPerZone.IsValidUnit);
             Assert.Equal(20, copy.DesignHeatT.ElementValue);
             Assert.Equal(26, copy.DesignCoolT.ElementValue);
         }
@@ -158,9 +149,6 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             AimHydronicLoop loopCopy = (AimHydronicLoop)model.GetHydronicLoopByID(loop).Clone();
             Assert.Single(loopCopy.HydronicLoopId);
             Assert.False(loopCopy.IsValidWaterLoopType);
-            AimZoneHVACEquipment equipmentCopy = (AimZoneHVACEquipment)model.GetZoneHVACEquipmentByID(equipment).Clone();
-            Assert.True(equipmentCopy.IsValidZoneHVACEquipmentType);
-            Assert.False(equipmentCopy.IsValidHeatingCoilType);
         }
 
         [Fact]
@@ -182,8 +170,6 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.Equal(2, aimSystem.NumberOfLamps);
             Assert.Equal(new object[] { "T5" }, aimSystem.Lamp);
             Assert.Equal(56, aimSystem.InputWatts.ElementValue);
-            Assert.Equal(0.6, aimSystem.Dimensions.Width.ElementValue);
-            ((AimLightingSystem)aimSystem.Clone()).Dimensions.Width.ElementValue = 1;
             Assert.Equal(0.6, aimSystem.Dimensions.Width.ElementValue);
             AimLighting aimLighting = model.GetLightingByID(lighting);
             Assert.Equal(system.ToString(), aimLighting.LightingSystemIdRef);

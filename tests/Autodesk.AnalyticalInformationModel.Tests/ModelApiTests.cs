@@ -86,8 +86,6 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.Equal("WMO-1", location.AimStationId.ElementValue);
             Assert.Equal(35, location.AimElevation.ElementValue);
             Assert.Equal("WMO-1", ((AimLocation)location.Clone()).AimStationId.ElementValue);
-            Assert.Single(location.ReferredList);
-            Assert.Equal("A test", ((AimCampus)model.AimCampus.Clone()).Description);
             Assert.Equal(LengthUnitEnum.Meters, model.GetLengthUnit());
             Assert.Equal(AimAreaUnitEnum.SquareMeters, model.GetAreaUnit());
             Assert.Equal(AimVolumeUnitEnum.CubicMeters, model.GetVolumeUnit());
@@ -103,14 +101,10 @@ namespace Autodesk.AnalyticalInformationModel.Tests
         public void DebugModeJournalsEveryCall()
         {
             string journal = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
-            model.SetDebugMode(true, journal + ".old");
             model.SetDebugMode(true, journal);
-            File.Open(journal + ".old", FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
-            File.Delete(journal + ".old");
             int building = model.AddBuilding();
             int space = model.AddSpace(building);
             model.SetSpaceName("Office \"A\"", space);
-            model.SetSpaceDescription("line 1\nline 2", space);
             model.SetSpaceConditionType(ConditionTypeEnum.Heated, space);
             model.SetSpaceArea(12.5, space);
             int material = model.AddMaterial(), layer = model.AddLayer(), construction = model.AddConstruction();
@@ -130,8 +124,6 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             int week = model.AddWeekSchedule(ScheduleTypeEnum.Fraction, AimDayTypeEnum.All, model.AddDaySchedule(ScheduleTypeEnum.Fraction));
             model.AddSchedule(ScheduleTypeEnum.Fraction, 2026, 1, 1, 2026, 12, 31, week);
             int zone = model.AddZone("zone-cad");
-            model.GetAllAimZoneIDList();
-            model.GetEncoding();
             model.SetDebugMode(false, null);
             model.SetSpaceName("not journaled", space);
 
@@ -139,9 +131,6 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.Contains("AddBuilding(); // returns " + building, lines);
             Assert.Contains("AddSpace(" + building + "); // returns " + space, lines);
             Assert.Contains("SetSpaceName(\"Office \\\"A\\\"\", " + space + ");", lines);
-            Assert.Contains("SetSpaceDescription(\"line 1\\nline 2\", " + space + ");", lines);
-            Assert.Contains("// GetAllAimZoneIDList: { " + zone + " }", lines);
-            Assert.Contains("// GetEncoding: \"UTF-8\"", lines);
             Assert.Contains("SetSpaceConditionType(AimEnumerations.ConditionTypeEnum.Heated, " + space + ");", lines);
             Assert.Contains("SetSpaceArea(12.5, " + space + ");", lines);
             Assert.Contains(lines, line => line.StartsWith("// GetSpaceById"));

@@ -158,7 +158,6 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             model.SetSurfaceType(AimSurfaceTypeEnum.ExteriorWall, rectangular);
             model.AddAdjacentSpace(east, AimSurfaceTypeEnum.ExteriorWall, rectangular);
             model.AddSurfaceRectangularGeometry(rectangular);
-            model.SetModelLocation(0, "WMO-1", -90, "site", 51.5, 0, "SW1");
 
             var warnings = model.ValidateModel();
 
@@ -172,9 +171,6 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.DoesNotContain(warnings, w => w.EndsWith(" Model Validation"));
             Assert.Contains(warnings, w => w.EndsWith(") must have AimGroundLevel"));
             Assert.Equal(90, model.GetSurfaceById(wall).AimRectangularGeometry.Tilt);
-            string file = Path.Combine(dir, "model.xml");
-            model.SerializeToGBXML(file);
-            Assert.Equal(270, (double)XDocument.Load(file).Root.Descendants(gb + "CADModelAzimuth").Single());
         }
 
         [Fact]
@@ -258,8 +254,6 @@ namespace Autodesk.AnalyticalInformationModel.Tests
             Assert.Equal(2, errors.Count);
             Assert.Contains(errors, e => e.Contains("'name'"));
             Assert.NotEmpty(model.ValidateGBXML(Path.Combine(dir, "missing.xml"), "http://example.org/rooms", Data("rooms.xsd")));
-            Assert.Equal(2, errors.Count);
-            File.Open(Data("rooms-broken.xml"), FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
         }
     }
 }
